@@ -125,6 +125,12 @@ namespace RCCC
                 c33.BackColor = Color.Silver;
             }
 
+            // Nothing is computed until all three boxes have a choice, so while one is still empty
+            // (index -1) the value and its unit stay as they were.
+            if (cmb31.SelectedIndex < 0 || cmb32.SelectedIndex < 0 || cmb33.SelectedIndex < 0)
+            {
+                return;
+            }
             // The first two boxes give the two significant digits, so once both are chosen a runs
             // from 0 to 99. Example: yellow (4) and violet (7) give a = 47. SelectedIndex is -1
             // while a box has nothing selected, so a is only meaningful after both digit boxes
@@ -296,6 +302,10 @@ namespace RCCC
                 c33.BackColor = Color.Silver;
             }
 
+            if (cmb31.SelectedIndex < 0 || cmb32.SelectedIndex < 0 || cmb33.SelectedIndex < 0)
+            {
+                return;
+            }
             int a = 10 * cmb31.SelectedIndex + cmb32.SelectedIndex;
             double depc;
             if (cmb33.SelectedIndex == 10)
@@ -446,6 +456,10 @@ namespace RCCC
                 c33.BackColor = Color.Silver;
             }
 
+            if (cmb31.SelectedIndex < 0 || cmb32.SelectedIndex < 0 || cmb33.SelectedIndex < 0)
+            {
+                return;
+            }
             int a = 10 * cmb31.SelectedIndex + cmb32.SelectedIndex;
             double depc;
             if (cmb33.SelectedIndex == 10)
@@ -648,73 +662,78 @@ namespace RCCC
                 tl = 0.0;
             }
 
-            // This is the same two-digit value as in the three-band case, from 0 to 99 once both
-            // boxes have a selection.
-            int a = 10 * cmb41.SelectedIndex + cmb42.SelectedIndex;
-            double depc;
-            // Gold (10) and silver (11) map to 10^-1 and 10^-2. Any other index is the exponent
-            // itself.
-            if (cmb43.SelectedIndex == 10)
+            // The value and its bounds are computed only once the digit and multiplier boxes all
+            // have a choice. While one is still empty (index -1) they stay as they were.
+            if (cmb41.SelectedIndex >= 0 && cmb42.SelectedIndex >= 0 && cmb43.SelectedIndex >= 0)
             {
-                depc = -1.0;
-            }
-            else if (cmb43.SelectedIndex == 11)
-            {
-                depc = -2.0;
-            }
-            else
-            {
-                depc = cmb43.SelectedIndex;
-            }
+                // This is the same two-digit value as in the three-band case, from 0 to 99 once both
+                // boxes have a selection.
+                int a = 10 * cmb41.SelectedIndex + cmb42.SelectedIndex;
+                double depc;
+                // Gold (10) and silver (11) map to 10^-1 and 10^-2. Any other index is the exponent
+                // itself.
+                if (cmb43.SelectedIndex == 10)
+                {
+                    depc = -1.0;
+                }
+                else if (cmb43.SelectedIndex == 11)
+                {
+                    depc = -2.0;
+                }
+                else
+                {
+                    depc = cmb43.SelectedIndex;
+                }
 
-            // The power is computed with a double base here and an int base in the three-band
-            // handlers. Both give the same result.
-            double e = a * Math.Pow(10.0, depc);
-            double value;
+                // The power is computed with a double base here and an int base in the three-band
+                // handlers. Both give the same result.
+                double e = a * Math.Pow(10.0, depc);
+                double value;
 
-            // Same boundary rule as the three-band handler: exactly 1000 stays in ohms because
-            // this test uses <=, and the next range only sees values above 1000.
-            if (e >= 0 & e <= 1000)
-            {
-                value = e;
-                // The min and max labels always get the nominal value's unit. The bounds below are
-                // never rescaled, so they stay in this unit even when one of them crosses a unit
-                // boundary. For example, 1.2 kilohm at 20% shows a minimum of 0.96 kilohm.
-                ohm_label.Text = "اهم";
-                ohm_label_min.Text = "اهم";
-                ohm_label_max.Text = "اهم";
-            }
-            else if (e >= 1000 & e < 1000000)
-            {
-                value = e / 1000.0;
-                ohm_label.Text = "کیلواهم";
-                ohm_label_min.Text = "کیلواهم";
-                ohm_label_max.Text = "کیلواهم";
-            }
-            else if (e >= 1000000 & e < 1000000000)
-            {
-                value = e / 1000000.0;
-                ohm_label.Text = "مگااهم";
-                ohm_label_min.Text = "مگااهم";
-                ohm_label_max.Text = "مگااهم";
-            }
-            else
-            {
-                value = e / 1000000000.0;
-                ohm_label.Text = "گیگااهم";
-                ohm_label_min.Text = "گیگااهم";
-                ohm_label_max.Text = "گیگااهم";
-            }
+                // Same boundary rule as the three-band handler: exactly 1000 stays in ohms because
+                // this test uses <=, and the next range only sees values above 1000.
+                if (e >= 0 & e <= 1000)
+                {
+                    value = e;
+                    // The min and max labels always get the nominal value's unit. The bounds below are
+                    // never rescaled, so they stay in this unit even when one of them crosses a unit
+                    // boundary. For example, 1.2 kilohm at 20% shows a minimum of 0.96 kilohm.
+                    ohm_label.Text = "اهم";
+                    ohm_label_min.Text = "اهم";
+                    ohm_label_max.Text = "اهم";
+                }
+                else if (e >= 1000 & e < 1000000)
+                {
+                    value = e / 1000.0;
+                    ohm_label.Text = "کیلواهم";
+                    ohm_label_min.Text = "کیلواهم";
+                    ohm_label_max.Text = "کیلواهم";
+                }
+                else if (e >= 1000000 & e < 1000000000)
+                {
+                    value = e / 1000000.0;
+                    ohm_label.Text = "مگااهم";
+                    ohm_label_min.Text = "مگااهم";
+                    ohm_label_max.Text = "مگااهم";
+                }
+                else
+                {
+                    value = e / 1000000000.0;
+                    ohm_label.Text = "گیگااهم";
+                    ohm_label_min.Text = "گیگااهم";
+                    ohm_label_max.Text = "گیگااهم";
+                }
 
 
-            // R4, R_min4 and R_max4 all show numbers in the unit chosen above. The nominal value
-            // is written first, and the bounds are derived from that same scaled value.
-            R4.Text = Convert.ToString(value);
-            // The bounds are value × (1 ∓ tl / 100), worked in the nominal unit. Example: 47
-            // kilohm with gold (5%) gives 47 − 2.35 = 44.65 and 47 + 2.35 = 49.35 kilohm. When tl
-            // is 0, both bounds equal the nominal value.
-            R_min4.Text = Convert.ToString(value - value * tl / 100.0);
-            R_max4.Text = Convert.ToString(value + value * tl / 100.0);
+                // R4, R_min4 and R_max4 all show numbers in the unit chosen above. The nominal value
+                // is written first, and the bounds are derived from that same scaled value.
+                R4.Text = Convert.ToString(value);
+                // The bounds are value × (1 ∓ tl / 100), worked in the nominal unit. Example: 47
+                // kilohm with gold (5%) gives 47 − 2.35 = 44.65 and 47 + 2.35 = 49.35 kilohm. When tl
+                // is 0, both bounds equal the nominal value.
+                R_min4.Text = Convert.ToString(value - value * tl / 100.0);
+                R_max4.Text = Convert.ToString(value + value * tl / 100.0);
+            }
             // TL4 shows the percentage as a plain number with a ± prefix, for example "±5" for
             // gold or "±0.25" for blue.
             TL4.Text = "±" + Convert.ToString(tl);
@@ -873,57 +892,60 @@ namespace RCCC
                 tl = 0.0;
             }
 
-            int a = 10 * cmb41.SelectedIndex + cmb42.SelectedIndex;
-            double depc;
-            if (cmb43.SelectedIndex == 10)
+            if (cmb41.SelectedIndex >= 0 && cmb42.SelectedIndex >= 0 && cmb43.SelectedIndex >= 0)
             {
-                depc = -1.0;
-            }
-            else if (cmb43.SelectedIndex == 11)
-            {
-                depc = -2.0;
-            }
-            else
-            {
-                depc = cmb43.SelectedIndex;
-            }
+                int a = 10 * cmb41.SelectedIndex + cmb42.SelectedIndex;
+                double depc;
+                if (cmb43.SelectedIndex == 10)
+                {
+                    depc = -1.0;
+                }
+                else if (cmb43.SelectedIndex == 11)
+                {
+                    depc = -2.0;
+                }
+                else
+                {
+                    depc = cmb43.SelectedIndex;
+                }
 
-            double e = a * Math.Pow(10.0, depc);
-            double value;
+                double e = a * Math.Pow(10.0, depc);
+                double value;
 
-            if (e >= 0 & e <= 1000)
-            {
-                value = e;
-                ohm_label.Text = "اهم";
-                ohm_label_min.Text = "اهم";
-                ohm_label_max.Text = "اهم";
-            }
-            else if (e >= 1000 & e < 1000000)
-            {
-                value = e / 1000.0;
-                ohm_label.Text = "کیلواهم";
-                ohm_label_min.Text = "کیلواهم";
-                ohm_label_max.Text = "کیلواهم";
-            }
-            else if (e >= 1000000 & e < 1000000000)
-            {
-                value = e / 1000000.0;
-                ohm_label.Text = "مگااهم";
-                ohm_label_min.Text = "مگااهم";
-                ohm_label_max.Text = "مگااهم";
-            }
-            else
-            {
-                value = e / 1000000000.0;
-                ohm_label.Text = "گیگااهم";
-                ohm_label_min.Text = "گیگااهم";
-                ohm_label_max.Text = "گیگااهم";
-            }
+                if (e >= 0 & e <= 1000)
+                {
+                    value = e;
+                    ohm_label.Text = "اهم";
+                    ohm_label_min.Text = "اهم";
+                    ohm_label_max.Text = "اهم";
+                }
+                else if (e >= 1000 & e < 1000000)
+                {
+                    value = e / 1000.0;
+                    ohm_label.Text = "کیلواهم";
+                    ohm_label_min.Text = "کیلواهم";
+                    ohm_label_max.Text = "کیلواهم";
+                }
+                else if (e >= 1000000 & e < 1000000000)
+                {
+                    value = e / 1000000.0;
+                    ohm_label.Text = "مگااهم";
+                    ohm_label_min.Text = "مگااهم";
+                    ohm_label_max.Text = "مگااهم";
+                }
+                else
+                {
+                    value = e / 1000000000.0;
+                    ohm_label.Text = "گیگااهم";
+                    ohm_label_min.Text = "گیگااهم";
+                    ohm_label_max.Text = "گیگااهم";
+                }
 
 
-            R4.Text = Convert.ToString(value);
-            R_min4.Text = Convert.ToString(value - value * tl / 100.0);
-            R_max4.Text = Convert.ToString(value + value * tl / 100.0);
+                R4.Text = Convert.ToString(value);
+                R_min4.Text = Convert.ToString(value - value * tl / 100.0);
+                R_max4.Text = Convert.ToString(value + value * tl / 100.0);
+            }
             TL4.Text = "±" + Convert.ToString(tl);
 
 

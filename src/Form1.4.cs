@@ -74,63 +74,73 @@ namespace RCCC
             else { tol = 0; }
 
 
-            // The combo indexes are used as digit values, so each digit list must stay in colour
-            // order from 0 to 9. For example, 4, 7, 0 gives 470.
-            int x = 100 * cmb61.SelectedIndex + 10 * cmb62.SelectedIndex + cmb63.SelectedIndex; //value1
-
-            double i; //coefficient
-
-            // Index 10 (gold) scales by 0.1 and index 11 (silver) by 0.01. Indexes 0 to 9 are
-            // powers of ten.
-            if (cmb64.SelectedIndex == 10)
+            // The value and its bounds are computed only once the digit and multiplier boxes all
+            // have a choice. While one is still empty (index -1) they stay as they were.
+            if (cmb61.SelectedIndex >= 0 && cmb62.SelectedIndex >= 0 && cmb63.SelectedIndex >= 0 && cmb64.SelectedIndex >= 0)
             {
-                i = -1;
+                // The combo indexes are used as digit values, so each digit list must stay in colour
+                // order from 0 to 9. For example, 4, 7, 0 gives 470.
+                int x = 100 * cmb61.SelectedIndex + 10 * cmb62.SelectedIndex + cmb63.SelectedIndex; //value1
+
+                double i; //coefficient
+
+                // Index 10 (gold) scales by 0.1 and index 11 (silver) by 0.01. Indexes 0 to 9 are
+                // powers of ten.
+                if (cmb64.SelectedIndex == 10)
+                {
+                    i = -1;
+                }
+                else if (cmb64.SelectedIndex == 11)
+                {
+                    i = -2;
+                }
+                else { i = cmb64.SelectedIndex; }
+
+                // For example, 470 with index 3 gives 470000, which is then shown as 470 kilo.
+                double v = x * Math.Pow(10, i); //value2
+
+                double v2;
+
+                // A value of exactly 1000 matches this first branch, so it shows as 1000 in the ohm
+                // unit rather than 1 in kilo. The three unit captions are always set together so the
+                // value, min and max share one scale.
+                if (v >= 0 && v <= 1000)
+                { v2 = v; ohm2_label.Text = "اهم"; ohm2_label_min.Text = "اهم"; ohm2_label_max.Text = "اهم"; }
+                else if (v >= 1000 && v < 1000000.0)
+                { v2 = v / 1000; ohm2_label.Text = "کیلواهم"; ohm2_label_min.Text = "کیلواهم"; ohm2_label_max.Text = "کیلواهم"; }
+                else if (v >= 1000000.0 && v < 1000000000.0)
+                { v2 = v / 1000000; ohm2_label.Text = "مگااهم"; ohm2_label_min.Text = "مگااهم"; ohm2_label_max.Text = "مگااهم"; }
+                else
+                { v2 = v / 1000000000; ohm2_label.Text = "گیگااهم"; ohm2_label_min.Text = "گیگااهم"; ohm2_label_max.Text = "گیگااهم"; }
+
+                R6.Text = Convert.ToString(v2);
+                // The bounds use the already scaled v2, so they match the unit caption. For example,
+                // 470 at 5% gives 446.5 and 493.5.
+                R6_min.Text = Convert.ToString((v2) - (v2 * tol / 100));
+                R6_max.Text = Convert.ToString((v2) + (v2 * tol / 100));
             }
-            else if (cmb64.SelectedIndex == 11)
-            {
-                i = -2;
-            }
-            else { i = cmb64.SelectedIndex; }
-
-            // For example, 470 with index 3 gives 470000, which is then shown as 470 kilo.
-            double v = x * Math.Pow(10, i); //value2
-
-            double v2;
-
-            // A value of exactly 1000 matches this first branch, so it shows as 1000 in the ohm
-            // unit rather than 1 in kilo. The three unit captions are always set together so the
-            // value, min and max share one scale.
-            if (v >= 0 && v <= 1000)
-            { v2 = v; ohm2_label.Text = "اهم"; ohm2_label_min.Text = "اهم"; ohm2_label_max.Text = "اهم"; }
-            else if (v >= 1000 && v < 1000000.0)
-            { v2 = v / 1000; ohm2_label.Text = "کیلواهم"; ohm2_label_min.Text = "کیلواهم"; ohm2_label_max.Text = "کیلواهم"; }
-            else if (v >= 1000000.0 && v < 1000000000.0)
-            { v2 = v / 1000000; ohm2_label.Text = "مگااهم"; ohm2_label_min.Text = "مگااهم"; ohm2_label_max.Text = "مگااهم"; }
-            else
-            { v2 = v / 1000000000; ohm2_label.Text = "گیگااهم"; ohm2_label_min.Text = "گیگااهم"; ohm2_label_max.Text = "گیگااهم"; }
-
-            R6.Text = Convert.ToString(v2);
-            // The bounds use the already scaled v2, so they match the unit caption. For example,
-            // 470 at 5% gives 446.5 and 493.5.
-            R6_min.Text = Convert.ToString((v2) - (v2 * tol / 100));
-            R6_max.Text = Convert.ToString((v2) + (v2 * tol / 100));
             TL6.Text = "±" + Convert.ToString(tol);
 
-            // Any index other than 0, 1 or 2, including no selection, shows 25.
+            // Any index other than 0, 1 or 2, including no selection, shows 25. The c66 swatch
+            // takes the colour of the number shown.
             if (cmb66.SelectedIndex == 0)
             {
+                c66.BackColor = Color.Brown;
                 TC6.Text = Convert.ToString(100);
             }
             else if (cmb66.SelectedIndex == 1)
             {
+                c66.BackColor = Color.Red;
                 TC6.Text = Convert.ToString(50);
             }
             else if (cmb66.SelectedIndex == 2)
             {
+                c66.BackColor = Color.Orange;
                 TC6.Text = Convert.ToString(15);
             }
             else
             {
+                c66.BackColor = Color.Yellow;
                 TC6.Text = Convert.ToString(25);
             }
         }

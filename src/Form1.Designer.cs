@@ -1467,62 +1467,65 @@ namespace RCCC
 					}
 				}
 			}
-			int digits = 10 * this.cmb41.SelectedIndex + this.cmb42.SelectedIndex;
-			double exponent;
-			if (this.cmb43.SelectedIndex == 10)
+			if (this.cmb41.SelectedIndex >= 0 && this.cmb42.SelectedIndex >= 0 && this.cmb43.SelectedIndex >= 0)
 			{
-				exponent = -1.0;
-			}
-			else
-			{
-				if (this.cmb43.SelectedIndex == 11)
+				int digits = 10 * this.cmb41.SelectedIndex + this.cmb42.SelectedIndex;
+				double exponent;
+				if (this.cmb43.SelectedIndex == 10)
 				{
-					exponent = -2.0;
+					exponent = -1.0;
 				}
 				else
 				{
-					exponent = this.cmb43.SelectedIndex;
-				}
-			}
-			double ohms = digits * global::System.Math.Pow(10.0, exponent);
-			double scaled;
-			if (ohms >= 0.0 && ohms <= 1000.0)
-			{
-				scaled = ohms;
-				this.ohm_label.Text = "اهم";
-				this.ohm_label_min.Text = "اهم";
-				this.ohm_label_max.Text = "اهم";
-			}
-			else
-			{
-				if (ohms >= 1000.0 && ohms < 1000000.0)
-				{
-					scaled = ohms / 1000.0;
-					this.ohm_label.Text = "کیلواهم";
-					this.ohm_label_min.Text = "کیلواهم";
-					this.ohm_label_max.Text = "کیلواهم";
-				}
-				else
-				{
-					if (ohms >= 1000000.0 && ohms < 1E+09)
+					if (this.cmb43.SelectedIndex == 11)
 					{
-						scaled = ohms / 1000000.0;
-						this.ohm_label.Text = "مگااهم";
-						this.ohm_label_min.Text = "مگااهم";
-						this.ohm_label_max.Text = "مگااهم";
+						exponent = -2.0;
 					}
 					else
 					{
-						scaled = ohms / 1E+09;
-						this.ohm_label.Text = "گیگااهم";
-						this.ohm_label_min.Text = "گیگااهم";
-						this.ohm_label_max.Text = "گیگااهم";
+						exponent = this.cmb43.SelectedIndex;
 					}
 				}
+				double ohms = digits * global::System.Math.Pow(10.0, exponent);
+				double scaled;
+				if (ohms >= 0.0 && ohms <= 1000.0)
+				{
+					scaled = ohms;
+					this.ohm_label.Text = "اهم";
+					this.ohm_label_min.Text = "اهم";
+					this.ohm_label_max.Text = "اهم";
+				}
+				else
+				{
+					if (ohms >= 1000.0 && ohms < 1000000.0)
+					{
+						scaled = ohms / 1000.0;
+						this.ohm_label.Text = "کیلواهم";
+						this.ohm_label_min.Text = "کیلواهم";
+						this.ohm_label_max.Text = "کیلواهم";
+					}
+					else
+					{
+						if (ohms >= 1000000.0 && ohms < 1E+09)
+						{
+							scaled = ohms / 1000000.0;
+							this.ohm_label.Text = "مگااهم";
+							this.ohm_label_min.Text = "مگااهم";
+							this.ohm_label_max.Text = "مگااهم";
+						}
+						else
+						{
+							scaled = ohms / 1E+09;
+							this.ohm_label.Text = "گیگااهم";
+							this.ohm_label_min.Text = "گیگااهم";
+							this.ohm_label_max.Text = "گیگااهم";
+						}
+					}
+				}
+				this.R4.Text = global::System.Convert.ToString(scaled);
+				this.R_min4.Text = global::System.Convert.ToString(scaled - scaled * tolerance / 100.0);
+				this.R_max4.Text = global::System.Convert.ToString(scaled + scaled * tolerance / 100.0);
 			}
-			this.R4.Text = global::System.Convert.ToString(scaled);
-			this.R_min4.Text = global::System.Convert.ToString(scaled - scaled * tolerance / 100.0);
-			this.R_max4.Text = global::System.Convert.ToString(scaled + scaled * tolerance / 100.0);
 			this.TL4.Text = "±" + global::System.Convert.ToString(tolerance);
 		}
 		private void cmb44_SelectedIndexChanged(object sender, global::System.EventArgs e)
@@ -1816,62 +1819,65 @@ namespace RCCC
 					}
 				}
 			}
-			int digits = 10 * this.cmb41.SelectedIndex + this.cmb42.SelectedIndex;
-			double exponent;
-			if (this.cmb43.SelectedIndex == 10)
+			if (this.cmb41.SelectedIndex >= 0 && this.cmb42.SelectedIndex >= 0 && this.cmb43.SelectedIndex >= 0)
 			{
-				exponent = -1.0;
-			}
-			else
-			{
-				if (this.cmb43.SelectedIndex == 11)
+				int digits = 10 * this.cmb41.SelectedIndex + this.cmb42.SelectedIndex;
+				double exponent;
+				if (this.cmb43.SelectedIndex == 10)
 				{
-					exponent = -2.0;
+					exponent = -1.0;
 				}
 				else
 				{
-					exponent = this.cmb43.SelectedIndex;
-				}
-			}
-			double ohms = digits * global::System.Math.Pow(10.0, exponent);
-			double scaled;
-			if (ohms >= 0.0 && ohms <= 1000.0)
-			{
-				scaled = ohms;
-				this.ohm_label.Text = "اهم";
-				this.ohm_label_min.Text = "اهم";
-				this.ohm_label_max.Text = "اهم";
-			}
-			else
-			{
-				if (ohms >= 1000.0 && ohms < 1000000.0)
-				{
-					scaled = ohms / 1000.0;
-					this.ohm_label.Text = "کیلواهم";
-					this.ohm_label_min.Text = "کیلواهم";
-					this.ohm_label_max.Text = "کیلواهم";
-				}
-				else
-				{
-					if (ohms >= 1000000.0 && ohms < 1E+09)
+					if (this.cmb43.SelectedIndex == 11)
 					{
-						scaled = ohms / 1000000.0;
-						this.ohm_label.Text = "مگااهم";
-						this.ohm_label_min.Text = "مگااهم";
-						this.ohm_label_max.Text = "مگااهم";
+						exponent = -2.0;
 					}
 					else
 					{
-						scaled = ohms / 1E+09;
-						this.ohm_label.Text = "گیگااهم";
-						this.ohm_label_min.Text = "گیگااهم";
-						this.ohm_label_max.Text = "گیگااهم";
+						exponent = this.cmb43.SelectedIndex;
 					}
 				}
+				double ohms = digits * global::System.Math.Pow(10.0, exponent);
+				double scaled;
+				if (ohms >= 0.0 && ohms <= 1000.0)
+				{
+					scaled = ohms;
+					this.ohm_label.Text = "اهم";
+					this.ohm_label_min.Text = "اهم";
+					this.ohm_label_max.Text = "اهم";
+				}
+				else
+				{
+					if (ohms >= 1000.0 && ohms < 1000000.0)
+					{
+						scaled = ohms / 1000.0;
+						this.ohm_label.Text = "کیلواهم";
+						this.ohm_label_min.Text = "کیلواهم";
+						this.ohm_label_max.Text = "کیلواهم";
+					}
+					else
+					{
+						if (ohms >= 1000000.0 && ohms < 1E+09)
+						{
+							scaled = ohms / 1000000.0;
+							this.ohm_label.Text = "مگااهم";
+							this.ohm_label_min.Text = "مگااهم";
+							this.ohm_label_max.Text = "مگااهم";
+						}
+						else
+						{
+							scaled = ohms / 1E+09;
+							this.ohm_label.Text = "گیگااهم";
+							this.ohm_label_min.Text = "گیگااهم";
+							this.ohm_label_max.Text = "گیگااهم";
+						}
+					}
+				}
+				this.R4.Text = global::System.Convert.ToString(scaled);
+				this.R_min4.Text = global::System.Convert.ToString(scaled - scaled * tolerance / 100.0);
+				this.R_max4.Text = global::System.Convert.ToString(scaled + scaled * tolerance / 100.0);
 			}
-			this.R4.Text = global::System.Convert.ToString(scaled);
-			this.R_min4.Text = global::System.Convert.ToString(scaled - scaled * tolerance / 100.0);
-			this.R_max4.Text = global::System.Convert.ToString(scaled + scaled * tolerance / 100.0);
 			this.TL4.Text = "±" + global::System.Convert.ToString(tolerance);
 		}
 		private void cmb51_SelectedIndexChanged(object sender, global::System.EventArgs e)
@@ -2232,62 +2238,65 @@ namespace RCCC
 					}
 				}
 			}
-			int digits = 100 * this.cmb51.SelectedIndex + 10 * this.cmb52.SelectedIndex + this.cmb53.SelectedIndex;
-			double exponent;
-			if (this.cmb54.SelectedIndex == 10)
+			if (this.cmb51.SelectedIndex >= 0 && this.cmb52.SelectedIndex >= 0 && this.cmb53.SelectedIndex >= 0 && this.cmb54.SelectedIndex >= 0)
 			{
-				exponent = -1.0;
-			}
-			else
-			{
-				if (this.cmb54.SelectedIndex == 11)
+				int digits = 100 * this.cmb51.SelectedIndex + 10 * this.cmb52.SelectedIndex + this.cmb53.SelectedIndex;
+				double exponent;
+				if (this.cmb54.SelectedIndex == 10)
 				{
-					exponent = -2.0;
+					exponent = -1.0;
 				}
 				else
 				{
-					exponent = this.cmb54.SelectedIndex;
-				}
-			}
-			double ohms = digits * global::System.Math.Pow(10.0, exponent);
-			double scaled;
-			if (ohms >= 0.0 && ohms <= 1000.0)
-			{
-				scaled = ohms;
-				this.ohm1_label.Text = "اهم";
-				this.ohm1_label_min.Text = "اهم";
-				this.ohm1_label_max.Text = "اهم";
-			}
-			else
-			{
-				if (ohms >= 1000.0 && ohms < 1000000.0)
-				{
-					scaled = ohms / 1000.0;
-					this.ohm1_label.Text = "کیلواهم";
-					this.ohm1_label_min.Text = "کیلواهم";
-					this.ohm1_label_max.Text = "کیلواهم";
-				}
-				else
-				{
-					if (ohms >= 1000000.0 && ohms < 1E+09)
+					if (this.cmb54.SelectedIndex == 11)
 					{
-						scaled = ohms / 1000000.0;
-						this.ohm1_label.Text = "مگااهم";
-						this.ohm1_label_min.Text = "مگااهم";
-						this.ohm1_label_max.Text = "مگااهم";
+						exponent = -2.0;
 					}
 					else
 					{
-						scaled = ohms / 1E+09;
-						this.ohm1_label.Text = "گیگااهم";
-						this.ohm1_label_min.Text = "گیگااهم";
-						this.ohm1_label_max.Text = "گیگااهم";
+						exponent = this.cmb54.SelectedIndex;
 					}
 				}
+				double ohms = digits * global::System.Math.Pow(10.0, exponent);
+				double scaled;
+				if (ohms >= 0.0 && ohms <= 1000.0)
+				{
+					scaled = ohms;
+					this.ohm1_label.Text = "اهم";
+					this.ohm1_label_min.Text = "اهم";
+					this.ohm1_label_max.Text = "اهم";
+				}
+				else
+				{
+					if (ohms >= 1000.0 && ohms < 1000000.0)
+					{
+						scaled = ohms / 1000.0;
+						this.ohm1_label.Text = "کیلواهم";
+						this.ohm1_label_min.Text = "کیلواهم";
+						this.ohm1_label_max.Text = "کیلواهم";
+					}
+					else
+					{
+						if (ohms >= 1000000.0 && ohms < 1E+09)
+						{
+							scaled = ohms / 1000000.0;
+							this.ohm1_label.Text = "مگااهم";
+							this.ohm1_label_min.Text = "مگااهم";
+							this.ohm1_label_max.Text = "مگااهم";
+						}
+						else
+						{
+							scaled = ohms / 1E+09;
+							this.ohm1_label.Text = "گیگااهم";
+							this.ohm1_label_min.Text = "گیگااهم";
+							this.ohm1_label_max.Text = "گیگااهم";
+						}
+					}
+				}
+				this.R5.Text = global::System.Convert.ToString(scaled);
+				this.R5_min.Text = global::System.Convert.ToString(scaled - scaled * tolerance / 100.0);
+				this.R5_max.Text = global::System.Convert.ToString(scaled + scaled * tolerance / 100.0);
 			}
-			this.R5.Text = global::System.Convert.ToString(scaled);
-			this.R5_min.Text = global::System.Convert.ToString(scaled - scaled * tolerance / 100.0);
-			this.R5_max.Text = global::System.Convert.ToString(scaled + scaled * tolerance / 100.0);
 			this.TL5.Text = "±" + global::System.Convert.ToString(tolerance);
 		}
 		private void cmb52_SelectedIndexChanged(object sender, global::System.EventArgs e)
@@ -2648,62 +2657,65 @@ namespace RCCC
 					}
 				}
 			}
-			int digits = 100 * this.cmb51.SelectedIndex + 10 * this.cmb52.SelectedIndex + this.cmb53.SelectedIndex;
-			double exponent;
-			if (this.cmb54.SelectedIndex == 10)
+			if (this.cmb51.SelectedIndex >= 0 && this.cmb52.SelectedIndex >= 0 && this.cmb53.SelectedIndex >= 0 && this.cmb54.SelectedIndex >= 0)
 			{
-				exponent = -1.0;
-			}
-			else
-			{
-				if (this.cmb54.SelectedIndex == 11)
+				int digits = 100 * this.cmb51.SelectedIndex + 10 * this.cmb52.SelectedIndex + this.cmb53.SelectedIndex;
+				double exponent;
+				if (this.cmb54.SelectedIndex == 10)
 				{
-					exponent = -2.0;
+					exponent = -1.0;
 				}
 				else
 				{
-					exponent = this.cmb54.SelectedIndex;
-				}
-			}
-			double ohms = digits * global::System.Math.Pow(10.0, exponent);
-			double scaled;
-			if (ohms >= 0.0 && ohms <= 1000.0)
-			{
-				scaled = ohms;
-				this.ohm1_label.Text = "اهم";
-				this.ohm1_label_min.Text = "اهم";
-				this.ohm1_label_max.Text = "اهم";
-			}
-			else
-			{
-				if (ohms >= 1000.0 && ohms < 1000000.0)
-				{
-					scaled = ohms / 1000.0;
-					this.ohm1_label.Text = "کیلواهم";
-					this.ohm1_label_min.Text = "کیلواهم";
-					this.ohm1_label_max.Text = "کیلواهم";
-				}
-				else
-				{
-					if (ohms >= 1000000.0 && ohms < 1E+09)
+					if (this.cmb54.SelectedIndex == 11)
 					{
-						scaled = ohms / 1000000.0;
-						this.ohm1_label.Text = "مگااهم";
-						this.ohm1_label_min.Text = "مگااهم";
-						this.ohm1_label_max.Text = "مگااهم";
+						exponent = -2.0;
 					}
 					else
 					{
-						scaled = ohms / 1E+09;
-						this.ohm1_label.Text = "گیگااهم";
-						this.ohm1_label_min.Text = "گیگااهم";
-						this.ohm1_label_max.Text = "گیگااهم";
+						exponent = this.cmb54.SelectedIndex;
 					}
 				}
+				double ohms = digits * global::System.Math.Pow(10.0, exponent);
+				double scaled;
+				if (ohms >= 0.0 && ohms <= 1000.0)
+				{
+					scaled = ohms;
+					this.ohm1_label.Text = "اهم";
+					this.ohm1_label_min.Text = "اهم";
+					this.ohm1_label_max.Text = "اهم";
+				}
+				else
+				{
+					if (ohms >= 1000.0 && ohms < 1000000.0)
+					{
+						scaled = ohms / 1000.0;
+						this.ohm1_label.Text = "کیلواهم";
+						this.ohm1_label_min.Text = "کیلواهم";
+						this.ohm1_label_max.Text = "کیلواهم";
+					}
+					else
+					{
+						if (ohms >= 1000000.0 && ohms < 1E+09)
+						{
+							scaled = ohms / 1000000.0;
+							this.ohm1_label.Text = "مگااهم";
+							this.ohm1_label_min.Text = "مگااهم";
+							this.ohm1_label_max.Text = "مگااهم";
+						}
+						else
+						{
+							scaled = ohms / 1E+09;
+							this.ohm1_label.Text = "گیگااهم";
+							this.ohm1_label_min.Text = "گیگااهم";
+							this.ohm1_label_max.Text = "گیگااهم";
+						}
+					}
+				}
+				this.R5.Text = global::System.Convert.ToString(scaled);
+				this.R5_min.Text = global::System.Convert.ToString(scaled - scaled * tolerance / 100.0);
+				this.R5_max.Text = global::System.Convert.ToString(scaled + scaled * tolerance / 100.0);
 			}
-			this.R5.Text = global::System.Convert.ToString(scaled);
-			this.R5_min.Text = global::System.Convert.ToString(scaled - scaled * tolerance / 100.0);
-			this.R5_max.Text = global::System.Convert.ToString(scaled + scaled * tolerance / 100.0);
 			this.TL5.Text = "±" + global::System.Convert.ToString(tolerance);
 		}
 	}

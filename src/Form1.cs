@@ -1366,21 +1366,25 @@ namespace RCCC
 			TL6.Text = "±" + Convert.ToString(w6);
 
 			// Temperature coefficient by index: 0→100, 1→50, 2→15. Every other index, including
-			// -1, shows 25.
+			// -1, shows 25. The c66 swatch takes the colour of the number shown.
 			if (cmb66.SelectedIndex == 0)
 			{
+				c66.BackColor = Color.Brown;
 				TC6.Text = Convert.ToString(100);
 			}
 			else if (cmb66.SelectedIndex == 1)
 			{
+				c66.BackColor = Color.Red;
 				TC6.Text = Convert.ToString(50);
 			}
 			else if (cmb66.SelectedIndex == 2)
 			{
+				c66.BackColor = Color.Orange;
 				TC6.Text = Convert.ToString(15);
 			}
 			else
 			{
+				c66.BackColor = Color.Yellow;
 				TC6.Text = Convert.ToString(25);
 			}
 
