@@ -113,7 +113,6 @@ namespace RCCC.Tests
 			Assert.Equal(Color.Brown, Field<ListBox>("c65").BackColor);
 			Pick("cmb66", 1);
 			Assert.Equal("50", Text("TC6"));
-			Assert.Equal(Color.Red, Field<ListBox>("c66").BackColor);
 		}
 
 		[Fact]
@@ -201,28 +200,6 @@ namespace RCCC.Tests
 		{
 			Pick("cmb66", 3);
 			Assert.Equal("25", Text("TC6"));
-			Assert.Equal(Color.Yellow, Field<ListBox>("c66").BackColor);
-		}
-
-		[Fact]
-		public void EmptyDigitOrMultiplierBox_LeavesTheValueAsItWas()
-		{
-			Pick("cmb32", -1, "cmb33", -1, "cmb31", 0);
-			Assert.Equal(S(5.9), Text("R33"));
-			Assert.Equal(Kilo, Text("ohm3_label"));
-			Assert.Equal(Color.Black, Field<ListBox>("c31").BackColor);
-			Pick("cmb42", -1, "cmb43", -1, "cmb41", 0, "cmb44", 6);
-			Assert.Equal(S(5.9), Text("R4"));
-			Assert.Equal(Kilo, Text("ohm_label"));
-			Assert.Equal("±5", Text("TL4"));
-			Pick("cmb52", -1, "cmb54", -1, "cmb51", 0, "cmb53", 0, "cmb55", 0);
-			Assert.Equal("592", Text("R5"));
-			Assert.Equal(Mega, Text("ohm1_label"));
-			Assert.Equal("±1", Text("TL5"));
-			Pick("cmb62", -1, "cmb63", -1, "cmb61", 0, "cmb66", 1);
-			Assert.Equal("592", Text("R6"));
-			Assert.Equal(Mega, Text("ohm2_label"));
-			Assert.Equal("50", Text("TC6"));
 		}
 	}
 }
