@@ -131,68 +131,68 @@ namespace RCCC
             {
                 return;
             }
-            // The first two boxes give the two significant digits, so once both are chosen a runs
-            // from 0 to 99. Example: yellow (4) and violet (7) give a = 47. SelectedIndex is -1
-            // while a box has nothing selected, so a is only meaningful after both digit boxes
-            // have a choice.
-            int a = 10 * cmb31.SelectedIndex + cmb32.SelectedIndex;
-            double depc;
+            // The first two boxes give the two significant digits, so once both are chosen digits
+            // runs from 0 to 99. Example: yellow (4) and violet (7) give digits = 47. SelectedIndex
+            // is -1 while a box has nothing selected, so digits is only meaningful after both digit
+            // boxes have a choice.
+            int digits = 10 * cmb31.SelectedIndex + cmb32.SelectedIndex;
+            double exponent;
             // In the cmb33 list, index 10 is gold and 11 is silver. As multipliers they scale by
             // 10^-1 and 10^-2. Every other index is used directly as the power of ten, so black
             // (0) means × 1 and white (9) means × 10^9.
             if (cmb33.SelectedIndex == 10)
             {
-                depc = -1.0;
+                exponent = -1.0;
             }
             else if (cmb33.SelectedIndex == 11)
             {
-                depc = -2.0;
+                exponent = -2.0;
             }
             else
             {
-                depc = cmb33.SelectedIndex;
+                exponent = cmb33.SelectedIndex;
             }
 
             // Worked example: yellow, violet, orange gives 47 × 10^3 = 47000, shown below as 47
             // kilohm. Gold instead of orange gives 47 × 0.1 = 4.7 ohm. The largest reachable value
             // is 99 × 10^9.
-            double e = a * Math.Pow(10, depc);
-            double value;
+            double ohms = digits * Math.Pow(10, exponent);
+            double scaled;
 
             // The first test ends at <= 1000 and the second starts at >= 1000, so exactly 1000 is
             // caught here and shown as "1000" ohms, never as 1 kilohm. Example: brown (1), black
-            // (0), red (2) gives a = 10, depc = 2, e = 1000. `&` on bools evaluates both sides but
-            // gives the same result as &&.
-            if (e >= 0 & e <= 1000)
+            // (0), red (2) gives digits = 10, exponent = 2, ohms = 1000. `&` on bools evaluates
+            // both sides but gives the same result as &&.
+            if (ohms >= 0 & ohms <= 1000)
             {
-                value = e;
+                scaled = ohms;
                 // The label strings are the Persian words for ohm, kilohm, megaohm and gigaohm.
                 // They must stay paired with the divisor used in the same branch, or the number
                 // and its unit disagree.
                 ohm3_label.Text = "اهم";
             }
-            else if (e >= 1000 & e < 1000000)
+            else if (ohms >= 1000 & ohms < 1000000)
             {
-                value = e / 1000.0;
+                scaled = ohms / 1000.0;
                 ohm3_label.Text = "کیلواهم";
             }
-            else if (e >= 1000000 & e < 1000000000)
+            else if (ohms >= 1000000 & ohms < 1000000000)
             {
-                value = e / 1000000.0;
+                scaled = ohms / 1000000.0;
                 ohm3_label.Text = "مگااهم";
             }
             else
             {
                 // Everything from 10^9 upward lands here. The largest case, 99 × 10^9, shows as 99
                 // gigaohm.
-                value = e / 1000000000.0;
+                scaled = ohms / 1000000000.0;
                 ohm3_label.Text = "گیگااهم";
             }
 
 
             // Convert.ToString(double) formats with the current culture, so the decimal separator
             // in values such as 4.7 follows the user's regional settings.
-            R33.Text = Convert.ToString(value);
+            R33.Text = Convert.ToString(scaled);
         }
 
         /// <summary>
@@ -306,47 +306,47 @@ namespace RCCC
             {
                 return;
             }
-            int a = 10 * cmb31.SelectedIndex + cmb32.SelectedIndex;
-            double depc;
+            int digits = 10 * cmb31.SelectedIndex + cmb32.SelectedIndex;
+            double exponent;
             if (cmb33.SelectedIndex == 10)
             {
-                depc = -1.0;
+                exponent = -1.0;
             }
             else if (cmb33.SelectedIndex == 11)
             {
-                depc = -2.0;
+                exponent = -2.0;
             }
             else
             {
-                depc = cmb33.SelectedIndex;
+                exponent = cmb33.SelectedIndex;
             }
 
-            double e = a * Math.Pow(10, depc);
-            double value;
+            double ohms = digits * Math.Pow(10, exponent);
+            double scaled;
 
-            if (e >= 0 & e <= 1000)
+            if (ohms >= 0 & ohms <= 1000)
             {
-                value = e;
+                scaled = ohms;
                 ohm3_label.Text = "اهم";
             }
-            else if (e >= 1000 & e < 1000000)
+            else if (ohms >= 1000 & ohms < 1000000)
             {
-                value = e / 1000.0;
+                scaled = ohms / 1000.0;
                 ohm3_label.Text = "کیلواهم";
             }
-            else if (e >= 1000000 & e < 1000000000)
+            else if (ohms >= 1000000 & ohms < 1000000000)
             {
-                value = e / 1000000.0;
+                scaled = ohms / 1000000.0;
                 ohm3_label.Text = "مگااهم";
             }
             else
             {
-                value = e / 1000000000.0;
+                scaled = ohms / 1000000000.0;
                 ohm3_label.Text = "گیگااهم";
             }
 
 
-            R33.Text = Convert.ToString(value);
+            R33.Text = Convert.ToString(scaled);
         }
 
         /// <summary>
@@ -460,47 +460,47 @@ namespace RCCC
             {
                 return;
             }
-            int a = 10 * cmb31.SelectedIndex + cmb32.SelectedIndex;
-            double depc;
+            int digits = 10 * cmb31.SelectedIndex + cmb32.SelectedIndex;
+            double exponent;
             if (cmb33.SelectedIndex == 10)
             {
-                depc = -1.0;
+                exponent = -1.0;
             }
             else if (cmb33.SelectedIndex == 11)
             {
-                depc = -2.0;
+                exponent = -2.0;
             }
             else
             {
-                depc = cmb33.SelectedIndex;
+                exponent = cmb33.SelectedIndex;
             }
 
-            double e = a * Math.Pow(10, depc);
-            double value;
+            double ohms = digits * Math.Pow(10, exponent);
+            double scaled;
 
-            if (e >= 0 & e <= 1000)
+            if (ohms >= 0 & ohms <= 1000)
             {
-                value = e;
+                scaled = ohms;
                 ohm3_label.Text = "اهم";
             }
-            else if (e >= 1000 & e < 1000000)
+            else if (ohms >= 1000 & ohms < 1000000)
             {
-                value = e / 1000.0;
+                scaled = ohms / 1000.0;
                 ohm3_label.Text = "کیلواهم";
             }
-            else if (e >= 1000000 & e < 1000000000)
+            else if (ohms >= 1000000 & ohms < 1000000000)
             {
-                value = e / 1000000.0;
+                scaled = ohms / 1000000.0;
                 ohm3_label.Text = "مگااهم";
             }
             else
             {
-                value = e / 1000000000.0;
+                scaled = ohms / 1000000000.0;
                 ohm3_label.Text = "گیگااهم";
             }
 
 
-            R33.Text = Convert.ToString(value);
+            R33.Text = Convert.ToString(scaled);
         }
 
         /// <summary>
@@ -617,49 +617,49 @@ namespace RCCC
 
             // cmb44 uses its own index order, not the digit colour order. Brown is 1%, red 2%,
             // green 0.5%, blue 0.25%, violet 0.1%, gray 0.05%, gold 5%, silver 10% and light gray
-            // 20%. The cmb44 list items must stay in this order. tl holds a percentage, not a
-            // fraction.
-            double tl;
+            // 20%. The cmb44 list items must stay in this order. tolerance holds a percentage, not
+            // a fraction.
+            double tolerance;
             if (cmb44.SelectedIndex == 0)
             {
                 c44.BackColor = Color.Brown;
-                tl = 1.0;
+                tolerance = 1.0;
 
             } else if (cmb44.SelectedIndex == 1)
             {
                 c44.BackColor = Color.Red;
-                tl = 2.0;
+                tolerance = 2.0;
             } else if (cmb44.SelectedIndex == 2)
             {
                 c44.BackColor = Color.Green;
-                tl = 0.5;
+                tolerance = 0.5;
             } else if (cmb44.SelectedIndex == 3)
             {
                 c44.BackColor = Color.Blue;
-                tl = 0.25;
+                tolerance = 0.25;
             } else if (cmb44.SelectedIndex == 4)
             {
                 c44.BackColor = Color.Violet;
-                tl = 0.1;
+                tolerance = 0.1;
             } else if (cmb44.SelectedIndex == 5)
             {
                 c44.BackColor = Color.Gray;
-                tl = 0.05;
+                tolerance = 0.05;
             } else if (cmb44.SelectedIndex == 6)
             {
                 c44.BackColor = Color.Gold;
-                tl = 5.0;
+                tolerance = 5.0;
             } else if (cmb44.SelectedIndex == 7)
             {
                 c44.BackColor = Color.Silver;
-                tl = 10.0;
+                tolerance = 10.0;
             } else if (cmb44.SelectedIndex == 8)
             {
                 c44.BackColor = Color.LightGray;
-                tl = 20.0;
+                tolerance = 20.0;
             } else
             {
-                tl = 0.0;
+                tolerance = 0.0;
             }
 
             // The value and its bounds are computed only once the digit and multiplier boxes all
@@ -668,33 +668,33 @@ namespace RCCC
             {
                 // This is the same two-digit value as in the three-band case, from 0 to 99 once both
                 // boxes have a selection.
-                int a = 10 * cmb41.SelectedIndex + cmb42.SelectedIndex;
-                double depc;
+                int digits = 10 * cmb41.SelectedIndex + cmb42.SelectedIndex;
+                double exponent;
                 // Gold (10) and silver (11) map to 10^-1 and 10^-2. Any other index is the exponent
                 // itself.
                 if (cmb43.SelectedIndex == 10)
                 {
-                    depc = -1.0;
+                    exponent = -1.0;
                 }
                 else if (cmb43.SelectedIndex == 11)
                 {
-                    depc = -2.0;
+                    exponent = -2.0;
                 }
                 else
                 {
-                    depc = cmb43.SelectedIndex;
+                    exponent = cmb43.SelectedIndex;
                 }
 
                 // The power is computed with a double base here and an int base in the three-band
                 // handlers. Both give the same result.
-                double e = a * Math.Pow(10.0, depc);
-                double value;
+                double ohms = digits * Math.Pow(10.0, exponent);
+                double scaled;
 
                 // Same boundary rule as the three-band handler: exactly 1000 stays in ohms because
                 // this test uses <=, and the next range only sees values above 1000.
-                if (e >= 0 & e <= 1000)
+                if (ohms >= 0 & ohms <= 1000)
                 {
-                    value = e;
+                    scaled = ohms;
                     // The min and max labels always get the nominal value's unit. The bounds below are
                     // never rescaled, so they stay in this unit even when one of them crosses a unit
                     // boundary. For example, 1.2 kilohm at 20% shows a minimum of 0.96 kilohm.
@@ -702,23 +702,23 @@ namespace RCCC
                     ohm_label_min.Text = "اهم";
                     ohm_label_max.Text = "اهم";
                 }
-                else if (e >= 1000 & e < 1000000)
+                else if (ohms >= 1000 & ohms < 1000000)
                 {
-                    value = e / 1000.0;
+                    scaled = ohms / 1000.0;
                     ohm_label.Text = "کیلواهم";
                     ohm_label_min.Text = "کیلواهم";
                     ohm_label_max.Text = "کیلواهم";
                 }
-                else if (e >= 1000000 & e < 1000000000)
+                else if (ohms >= 1000000 & ohms < 1000000000)
                 {
-                    value = e / 1000000.0;
+                    scaled = ohms / 1000000.0;
                     ohm_label.Text = "مگااهم";
                     ohm_label_min.Text = "مگااهم";
                     ohm_label_max.Text = "مگااهم";
                 }
                 else
                 {
-                    value = e / 1000000000.0;
+                    scaled = ohms / 1000000000.0;
                     ohm_label.Text = "گیگااهم";
                     ohm_label_min.Text = "گیگااهم";
                     ohm_label_max.Text = "گیگااهم";
@@ -727,16 +727,16 @@ namespace RCCC
 
                 // R4, R_min4 and R_max4 all show numbers in the unit chosen above. The nominal value
                 // is written first, and the bounds are derived from that same scaled value.
-                R4.Text = Convert.ToString(value);
-                // The bounds are value × (1 ∓ tl / 100), worked in the nominal unit. Example: 47
-                // kilohm with gold (5%) gives 47 − 2.35 = 44.65 and 47 + 2.35 = 49.35 kilohm. When tl
-                // is 0, both bounds equal the nominal value.
-                R_min4.Text = Convert.ToString(value - value * tl / 100.0);
-                R_max4.Text = Convert.ToString(value + value * tl / 100.0);
+                R4.Text = Convert.ToString(scaled);
+                // The bounds are scaled × (1 ∓ tolerance / 100), worked in the nominal unit.
+                // Example: 47 kilohm with gold (5%) gives 47 − 2.35 = 44.65 and 47 + 2.35 = 49.35
+                // kilohm. When tolerance is 0, both bounds equal the nominal value.
+                R_min4.Text = Convert.ToString(scaled - scaled * tolerance / 100.0);
+                R_max4.Text = Convert.ToString(scaled + scaled * tolerance / 100.0);
             }
             // TL4 shows the percentage as a plain number with a ± prefix, for example "±5" for
             // gold or "±0.25" for blue.
-            TL4.Text = "±" + Convert.ToString(tl);
+            TL4.Text = "±" + Convert.ToString(tolerance);
 
 
         }
@@ -849,104 +849,104 @@ namespace RCCC
 
 
 
-            double tl;
+            double tolerance;
             if (cmb44.SelectedIndex == 0)
             {
                 c44.BackColor = Color.Brown;
-                tl = 1.0;
+                tolerance = 1.0;
 
             } else if (cmb44.SelectedIndex == 1)
             {
                 c44.BackColor = Color.Red;
-                tl = 2.0;
+                tolerance = 2.0;
             } else if (cmb44.SelectedIndex == 2)
             {
                 c44.BackColor = Color.Green;
-                tl = 0.5;
+                tolerance = 0.5;
             } else if (cmb44.SelectedIndex == 3)
             {
                 c44.BackColor = Color.Blue;
-                tl = 0.25;
+                tolerance = 0.25;
             } else if (cmb44.SelectedIndex == 4)
             {
                 c44.BackColor = Color.Violet;
-                tl = 0.1;
+                tolerance = 0.1;
             } else if (cmb44.SelectedIndex == 5)
             {
                 c44.BackColor = Color.Gray;
-                tl = 0.05;
+                tolerance = 0.05;
             } else if (cmb44.SelectedIndex == 6)
             {
                 c44.BackColor = Color.Gold;
-                tl = 5.0;
+                tolerance = 5.0;
             } else if (cmb44.SelectedIndex == 7)
             {
                 c44.BackColor = Color.Silver;
-                tl = 10.0;
+                tolerance = 10.0;
             } else if (cmb44.SelectedIndex == 8)
             {
                 c44.BackColor = Color.LightGray;
-                tl = 20.0;
+                tolerance = 20.0;
             } else
             {
-                tl = 0.0;
+                tolerance = 0.0;
             }
 
             if (cmb41.SelectedIndex >= 0 && cmb42.SelectedIndex >= 0 && cmb43.SelectedIndex >= 0)
             {
-                int a = 10 * cmb41.SelectedIndex + cmb42.SelectedIndex;
-                double depc;
+                int digits = 10 * cmb41.SelectedIndex + cmb42.SelectedIndex;
+                double exponent;
                 if (cmb43.SelectedIndex == 10)
                 {
-                    depc = -1.0;
+                    exponent = -1.0;
                 }
                 else if (cmb43.SelectedIndex == 11)
                 {
-                    depc = -2.0;
+                    exponent = -2.0;
                 }
                 else
                 {
-                    depc = cmb43.SelectedIndex;
+                    exponent = cmb43.SelectedIndex;
                 }
 
-                double e = a * Math.Pow(10.0, depc);
-                double value;
+                double ohms = digits * Math.Pow(10.0, exponent);
+                double scaled;
 
-                if (e >= 0 & e <= 1000)
+                if (ohms >= 0 & ohms <= 1000)
                 {
-                    value = e;
+                    scaled = ohms;
                     ohm_label.Text = "اهم";
                     ohm_label_min.Text = "اهم";
                     ohm_label_max.Text = "اهم";
                 }
-                else if (e >= 1000 & e < 1000000)
+                else if (ohms >= 1000 & ohms < 1000000)
                 {
-                    value = e / 1000.0;
+                    scaled = ohms / 1000.0;
                     ohm_label.Text = "کیلواهم";
                     ohm_label_min.Text = "کیلواهم";
                     ohm_label_max.Text = "کیلواهم";
                 }
-                else if (e >= 1000000 & e < 1000000000)
+                else if (ohms >= 1000000 & ohms < 1000000000)
                 {
-                    value = e / 1000000.0;
+                    scaled = ohms / 1000000.0;
                     ohm_label.Text = "مگااهم";
                     ohm_label_min.Text = "مگااهم";
                     ohm_label_max.Text = "مگااهم";
                 }
                 else
                 {
-                    value = e / 1000000000.0;
+                    scaled = ohms / 1000000000.0;
                     ohm_label.Text = "گیگااهم";
                     ohm_label_min.Text = "گیگااهم";
                     ohm_label_max.Text = "گیگااهم";
                 }
 
 
-                R4.Text = Convert.ToString(value);
-                R_min4.Text = Convert.ToString(value - value * tl / 100.0);
-                R_max4.Text = Convert.ToString(value + value * tl / 100.0);
+                R4.Text = Convert.ToString(scaled);
+                R_min4.Text = Convert.ToString(scaled - scaled * tolerance / 100.0);
+                R_max4.Text = Convert.ToString(scaled + scaled * tolerance / 100.0);
             }
-            TL4.Text = "±" + Convert.ToString(tl);
+            TL4.Text = "±" + Convert.ToString(tolerance);
 
 
         }

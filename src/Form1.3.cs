@@ -60,28 +60,28 @@ namespace RCCC
             else if (cmb54.SelectedIndex == 11) { c54.BackColor = Color.Silver; }
             // Stays 0.0 when cmb55 has no selection (index -1). Min and max then equal the nominal
             // value, and the tolerance reads ±0.
-            var TL51 = 0.0;
+            var tolerance = 0.0;
             // Unlike the digit bands, this list starts at brown and has no black. Each index sets
             // both the swatch and the tolerance in percent, and index 8 uses a LightGray swatch
             // for 20%.
             if (cmb55.SelectedIndex == 0)
-            { c55.BackColor = Color.Brown; TL51 = 1.0; }
+            { c55.BackColor = Color.Brown; tolerance = 1.0; }
             else if (cmb55.SelectedIndex == 1)
-            { c55.BackColor = Color.Red; TL51 = 2.0; }
+            { c55.BackColor = Color.Red; tolerance = 2.0; }
             else if (cmb55.SelectedIndex == 2)
-            { c55.BackColor = Color.Green; TL51 = 0.5; }
+            { c55.BackColor = Color.Green; tolerance = 0.5; }
             else if (cmb55.SelectedIndex == 3)
-            { c55.BackColor = Color.Blue; TL51 = 0.25; }
+            { c55.BackColor = Color.Blue; tolerance = 0.25; }
             else if (cmb55.SelectedIndex == 4)
-            { c55.BackColor = Color.Violet; TL51 = 0.1; }
+            { c55.BackColor = Color.Violet; tolerance = 0.1; }
             else if (cmb55.SelectedIndex == 5)
-            { c55.BackColor = Color.Gray; TL51 = 0.05; }
+            { c55.BackColor = Color.Gray; tolerance = 0.05; }
             else if (cmb55.SelectedIndex == 6)
-            { c55.BackColor = Color.Gold; TL51 = 5.0; }
+            { c55.BackColor = Color.Gold; tolerance = 5.0; }
             else if (cmb55.SelectedIndex == 7)
-            { c55.BackColor = Color.Silver; TL51 = 10.0; }
+            { c55.BackColor = Color.Silver; tolerance = 10.0; }
             else if (cmb55.SelectedIndex == 8)
-            { c55.BackColor = Color.LightGray; TL51 = 20.0; }
+            { c55.BackColor = Color.LightGray; tolerance = 20.0; }
             // The value and its bounds are computed only once the digit and multiplier boxes all
             // have a choice. While one is still empty (index -1) they stay as they were.
             if (cmb51.SelectedIndex >= 0 && cmb52.SelectedIndex >= 0 && cmb53.SelectedIndex >= 0 && cmb54.SelectedIndex >= 0)
@@ -89,48 +89,48 @@ namespace RCCC
                 // The combo index doubles as the digit, so the first ten items of cmb51 to cmb53 must
                 // stay in the order black to white. Example: brown, black, black gives 100*1 + 10*0 +
                 // 0 = 100.
-                var b = 100 * cmb51.SelectedIndex + 10 * cmb52.SelectedIndex + cmb53.SelectedIndex;
-                double c;
+                var digits = 100 * cmb51.SelectedIndex + 10 * cmb52.SelectedIndex + cmb53.SelectedIndex;
+                double exponent;
                 // Indices 10 and 11 are gold and silver, which scale by 10^-1 and 10^-2 instead of a
                 // positive power.
                 if (cmb54.SelectedIndex == 10)
                 {
-                    c = -1.0;
+                    exponent = -1.0;
                 }
                 else if (cmb54.SelectedIndex == 11)
                 {
-                    c = -2.0;
+                    exponent = -2.0;
                 }
                 else
                 {
                     // For indices 0 to 9 the exponent equals the index, so black multiplies by 1 and
                     // white by 10^9.
-                    c = cmb54.SelectedIndex;
+                    exponent = cmb54.SelectedIndex;
                 }
-                // Example: yellow, violet, black with a red multiplier gives b = 470, c = 2 and A =
-                // 47000, which the next step shows as 47 kilo-ohms.
-                var A = b * Math.Pow(10, c);
-                double t;
+                // Example: yellow, violet, black with a red multiplier gives digits = 470,
+                // exponent = 2 and ohms = 47000, which the next step shows as 47 kilo-ohms.
+                var ohms = digits * Math.Pow(10, exponent);
+                double scaled;
                 // A value of exactly 1000 passes this first test, so it stays in ohms and shows as
                 // 1000 rather than 1 kilo-ohm. The later ranges start at their lower bound and stop
                 // just below the next one.
-                if (A >= 0 && A <= 1000)
+                if (ohms >= 0 && ohms <= 1000)
                 {
                     // The unit text goes to all three labels at once, so the nominal, min and max
                     // values always read in the same unit.
-                    t = A; ohm1_label.Text = "اهم";
+                    scaled = ohms; ohm1_label.Text = "اهم";
                     ohm1_label_min.Text = "اهم";
                     ohm1_label_max.Text = "اهم";
                 }
-                else if (A >= 1000 && A < 1000000)
+                else if (ohms >= 1000 && ohms < 1000000)
                 {
-                    t = A / 1000; ohm1_label.Text = "کیلواهم";
+                    scaled = ohms / 1000; ohm1_label.Text = "کیلواهم";
                     ohm1_label_min.Text = "کیلواهم";
                     ohm1_label_max.Text = "کیلواهم";
                 }
-                else if (A >= 1000000 && A < 1000000000)
+                else if (ohms >= 1000000 && ohms < 1000000000)
                 {
-                    t = A / 1000000; ohm1_label.Text = "مگااهم";
+                    scaled = ohms / 1000000; ohm1_label.Text = "مگااهم";
                     ohm1_label_min.Text = "مگااهم";
                     ohm1_label_max.Text = "مگااهم";
                 }
@@ -138,21 +138,21 @@ namespace RCCC
                 {
                     // The largest value the digit and multiplier lists can produce is 999 × 10^9,
                     // which lands here as 999 giga-ohms.
-                    t = A / 1000000000; ohm1_label.Text = "گیگااهم";
+                    scaled = ohms / 1000000000; ohm1_label.Text = "گیگااهم";
                     ohm1_label_min.Text = "گیگااهم";
                     ohm1_label_max.Text = "گیگااهم";
                 }
                 // Convert.ToString on a double follows the current culture, so the decimal separator
                 // in R5, R5_min and R5_max follows the Windows regional settings.
-                R5.Text = Convert.ToString(t);
-                // Tolerance is applied to the already scaled value t, so min and max share the unit
+                R5.Text = Convert.ToString(scaled);
+                // Tolerance is applied to the already scaled value, so min and max share the unit
                 // label set above. Example: 47 kilo-ohms at 5% gives 47 - 2.35 = 44.65 and 47 + 2.35 =
                 // 49.35.
-                R5_min.Text = Convert.ToString(t - t * TL51 / 100);
-                R5_max.Text = Convert.ToString(t + t * TL51 / 100);
+                R5_min.Text = Convert.ToString(scaled - scaled * tolerance / 100);
+                R5_max.Text = Convert.ToString(scaled + scaled * tolerance / 100);
             }
             // Shows the percent figure behind a plus-minus sign, for example ±5 for gold.
-            TL5.Text = "±" + Convert.ToString(TL51);
+            TL5.Text = "±" + Convert.ToString(tolerance);
         }
 
         /// <summary>
@@ -204,76 +204,76 @@ namespace RCCC
             else if (cmb54.SelectedIndex == 10) { c54.BackColor = Color.Gold; }
             else if (cmb54.SelectedIndex == 11) { c54.BackColor = Color.Silver; }
             // Stays 0.0 when cmb55 has no selection, so min and max then equal the nominal value.
-            var TL51 = 0.0;
+            var tolerance = 0.0;
             if (cmb55.SelectedIndex == 0)
-            { c55.BackColor = Color.Brown; TL51 = 1.0; }
+            { c55.BackColor = Color.Brown; tolerance = 1.0; }
             else if (cmb55.SelectedIndex == 1)
-            { c55.BackColor = Color.Red; TL51 = 2.0; }
+            { c55.BackColor = Color.Red; tolerance = 2.0; }
             else if (cmb55.SelectedIndex == 2)
-            { c55.BackColor = Color.Green; TL51 = 0.5; }
+            { c55.BackColor = Color.Green; tolerance = 0.5; }
             else if (cmb55.SelectedIndex == 3)
-            { c55.BackColor = Color.Blue; TL51 = 0.25; }
+            { c55.BackColor = Color.Blue; tolerance = 0.25; }
             else if (cmb55.SelectedIndex == 4)
-            { c55.BackColor = Color.Violet; TL51 = 0.1; }
+            { c55.BackColor = Color.Violet; tolerance = 0.1; }
             else if (cmb55.SelectedIndex == 5)
-            { c55.BackColor = Color.Gray; TL51 = 0.05; }
+            { c55.BackColor = Color.Gray; tolerance = 0.05; }
             else if (cmb55.SelectedIndex == 6)
-            { c55.BackColor = Color.Gold; TL51 = 5.0; }
+            { c55.BackColor = Color.Gold; tolerance = 5.0; }
             else if (cmb55.SelectedIndex == 7)
-            { c55.BackColor = Color.Silver; TL51 = 10.0; }
+            { c55.BackColor = Color.Silver; tolerance = 10.0; }
             else if (cmb55.SelectedIndex == 8)
-            { c55.BackColor = Color.LightGray; TL51 = 20.0; }
+            { c55.BackColor = Color.LightGray; tolerance = 20.0; }
             if (cmb51.SelectedIndex >= 0 && cmb52.SelectedIndex >= 0 && cmb53.SelectedIndex >= 0 && cmb54.SelectedIndex >= 0)
             {
                 // Combo index is the digit, so item order in cmb51 to cmb53 must stay black to white.
-                var b = 100 * cmb51.SelectedIndex + 10 * cmb52.SelectedIndex + cmb53.SelectedIndex;
-                double c;
+                var digits = 100 * cmb51.SelectedIndex + 10 * cmb52.SelectedIndex + cmb53.SelectedIndex;
+                double exponent;
                 if (cmb54.SelectedIndex == 10)
                 {
-                    c = -1.0;
+                    exponent = -1.0;
                 }
                 else if (cmb54.SelectedIndex == 11)
                 {
-                    c = -2.0;
+                    exponent = -2.0;
                 }
                 else
                 {
-                    c = cmb54.SelectedIndex;
+                    exponent = cmb54.SelectedIndex;
                 }
-                var A = b * Math.Pow(10, c);
-                double t;
+                var ohms = digits * Math.Pow(10, exponent);
+                double scaled;
                 // Exactly 1000 stays in ohms here too, as in the cmb53 handler.
-                if (A >= 0 && A <= 1000)
+                if (ohms >= 0 && ohms <= 1000)
                 {
-                    t = A; ohm1_label.Text = "اهم";
+                    scaled = ohms; ohm1_label.Text = "اهم";
                     ohm1_label_min.Text = "اهم";
                     ohm1_label_max.Text = "اهم";
                 }
-                else if (A >= 1000 && A < 1000000)
+                else if (ohms >= 1000 && ohms < 1000000)
                 {
-                    t = A / 1000; ohm1_label.Text = "کیلواهم";
+                    scaled = ohms / 1000; ohm1_label.Text = "کیلواهم";
                     ohm1_label_min.Text = "کیلواهم";
                     ohm1_label_max.Text = "کیلواهم";
                 }
-                else if (A >= 1000000 && A < 1000000000)
+                else if (ohms >= 1000000 && ohms < 1000000000)
                 {
-                    t = A / 1000000; ohm1_label.Text = "مگااهم";
+                    scaled = ohms / 1000000; ohm1_label.Text = "مگااهم";
                     ohm1_label_min.Text = "مگااهم";
                     ohm1_label_max.Text = "مگااهم";
                 }
                 else
                 {
-                    t = A / 1000000000; ohm1_label.Text = "گیگااهم";
+                    scaled = ohms / 1000000000; ohm1_label.Text = "گیگااهم";
                     ohm1_label_min.Text = "گیگااهم";
                     ohm1_label_max.Text = "گیگااهم";
                 }
-                R5.Text = Convert.ToString(t);
+                R5.Text = Convert.ToString(scaled);
                 // Tolerance is applied to the scaled value, so min and max read in the same unit as
                 // R5.
-                R5_min.Text = Convert.ToString(t - t * TL51 / 100);
-                R5_max.Text = Convert.ToString(t + t * TL51 / 100);
+                R5_min.Text = Convert.ToString(scaled - scaled * tolerance / 100);
+                R5_max.Text = Convert.ToString(scaled + scaled * tolerance / 100);
             }
-            TL5.Text = "±" + Convert.ToString(TL51);
+            TL5.Text = "±" + Convert.ToString(tolerance);
         }
 
         /// <summary>
@@ -325,76 +325,76 @@ namespace RCCC
             else if (cmb54.SelectedIndex == 10) { c54.BackColor = Color.Gold; }
             else if (cmb54.SelectedIndex == 11) { c54.BackColor = Color.Silver; }
             // Stays 0.0 when cmb55 has no selection, so min and max then equal the nominal value.
-            var TL51 = 0.0;
+            var tolerance = 0.0;
             if (cmb55.SelectedIndex == 0)
-            { c55.BackColor = Color.Brown; TL51 = 1.0; }
+            { c55.BackColor = Color.Brown; tolerance = 1.0; }
             else if (cmb55.SelectedIndex == 1)
-            { c55.BackColor = Color.Red; TL51 = 2.0; }
+            { c55.BackColor = Color.Red; tolerance = 2.0; }
             else if (cmb55.SelectedIndex == 2)
-            { c55.BackColor = Color.Green; TL51 = 0.5; }
+            { c55.BackColor = Color.Green; tolerance = 0.5; }
             else if (cmb55.SelectedIndex == 3)
-            { c55.BackColor = Color.Blue; TL51 = 0.25; }
+            { c55.BackColor = Color.Blue; tolerance = 0.25; }
             else if (cmb55.SelectedIndex == 4)
-            { c55.BackColor = Color.Violet; TL51 = 0.1; }
+            { c55.BackColor = Color.Violet; tolerance = 0.1; }
             else if (cmb55.SelectedIndex == 5)
-            { c55.BackColor = Color.Gray; TL51 = 0.05; }
+            { c55.BackColor = Color.Gray; tolerance = 0.05; }
             else if (cmb55.SelectedIndex == 6)
-            { c55.BackColor = Color.Gold; TL51 = 5.0; }
+            { c55.BackColor = Color.Gold; tolerance = 5.0; }
             else if (cmb55.SelectedIndex == 7)
-            { c55.BackColor = Color.Silver; TL51 = 10.0; }
+            { c55.BackColor = Color.Silver; tolerance = 10.0; }
             else if (cmb55.SelectedIndex == 8)
-            { c55.BackColor = Color.LightGray; TL51 = 20.0; }
+            { c55.BackColor = Color.LightGray; tolerance = 20.0; }
             if (cmb51.SelectedIndex >= 0 && cmb52.SelectedIndex >= 0 && cmb53.SelectedIndex >= 0 && cmb54.SelectedIndex >= 0)
             {
                 // Combo index is the digit, so item order in cmb51 to cmb53 must stay black to white.
-                var b = 100 * cmb51.SelectedIndex + 10 * cmb52.SelectedIndex + cmb53.SelectedIndex;
-                double c;
+                var digits = 100 * cmb51.SelectedIndex + 10 * cmb52.SelectedIndex + cmb53.SelectedIndex;
+                double exponent;
                 if (cmb54.SelectedIndex == 10)
                 {
-                    c = -1.0;
+                    exponent = -1.0;
                 }
                 else if (cmb54.SelectedIndex == 11)
                 {
-                    c = -2.0;
+                    exponent = -2.0;
                 }
                 else
                 {
-                    c = cmb54.SelectedIndex;
+                    exponent = cmb54.SelectedIndex;
                 }
-                var A = b * Math.Pow(10, c);
-                double t;
+                var ohms = digits * Math.Pow(10, exponent);
+                double scaled;
                 // Exactly 1000 stays in ohms here too, as in the cmb53 handler.
-                if (A >= 0 && A <= 1000)
+                if (ohms >= 0 && ohms <= 1000)
                 {
-                    t = A; ohm1_label.Text = "اهم";
+                    scaled = ohms; ohm1_label.Text = "اهم";
                     ohm1_label_min.Text = "اهم";
                     ohm1_label_max.Text = "اهم";
                 }
-                else if (A >= 1000 && A < 1000000)
+                else if (ohms >= 1000 && ohms < 1000000)
                 {
-                    t = A / 1000; ohm1_label.Text = "کیلواهم";
+                    scaled = ohms / 1000; ohm1_label.Text = "کیلواهم";
                     ohm1_label_min.Text = "کیلواهم";
                     ohm1_label_max.Text = "کیلواهم";
                 }
-                else if (A >= 1000000 && A < 1000000000)
+                else if (ohms >= 1000000 && ohms < 1000000000)
                 {
-                    t = A / 1000000; ohm1_label.Text = "مگااهم";
+                    scaled = ohms / 1000000; ohm1_label.Text = "مگااهم";
                     ohm1_label_min.Text = "مگااهم";
                     ohm1_label_max.Text = "مگااهم";
                 }
                 else
                 {
-                    t = A / 1000000000; ohm1_label.Text = "گیگااهم";
+                    scaled = ohms / 1000000000; ohm1_label.Text = "گیگااهم";
                     ohm1_label_min.Text = "گیگااهم";
                     ohm1_label_max.Text = "گیگااهم";
                 }
-                R5.Text = Convert.ToString(t);
+                R5.Text = Convert.ToString(scaled);
                 // Tolerance is applied to the scaled value, so min and max read in the same unit as
                 // R5.
-                R5_min.Text = Convert.ToString(t - t * TL51 / 100);
-                R5_max.Text = Convert.ToString(t + t * TL51 / 100);
+                R5_min.Text = Convert.ToString(scaled - scaled * tolerance / 100);
+                R5_max.Text = Convert.ToString(scaled + scaled * tolerance / 100);
             }
-            TL5.Text = "±" + Convert.ToString(TL51);
+            TL5.Text = "±" + Convert.ToString(tolerance);
         }
 
         /// <summary>
@@ -447,79 +447,79 @@ namespace RCCC
             else if (cmb64.SelectedIndex == 10) { c64.BackColor = Color.Gold; }
             else if (cmb64.SelectedIndex == 11) { c64.BackColor = Color.Silver; }
             // Stays 0.0 when cmb65 has no selection, so R6_min and R6_max then equal R6.
-            var TL61 = 0.0;
+            var tolerance = 0.0;
             if (cmb65.SelectedIndex == 0)
-            { c65.BackColor = Color.Brown; TL61 = 1.0; }
+            { c65.BackColor = Color.Brown; tolerance = 1.0; }
             else if (cmb65.SelectedIndex == 1)
-            { c65.BackColor = Color.Red; TL61 = 2.0; }
+            { c65.BackColor = Color.Red; tolerance = 2.0; }
             else if (cmb65.SelectedIndex == 2)
-            { c65.BackColor = Color.Green; TL61 = 0.5; }
+            { c65.BackColor = Color.Green; tolerance = 0.5; }
             else if (cmb65.SelectedIndex == 3)
-            { c65.BackColor = Color.Blue; TL61 = 0.25; }
+            { c65.BackColor = Color.Blue; tolerance = 0.25; }
             else if (cmb65.SelectedIndex == 4)
-            { c65.BackColor = Color.Violet; TL61 = 0.1; }
+            { c65.BackColor = Color.Violet; tolerance = 0.1; }
             else if (cmb65.SelectedIndex == 5)
-            { c65.BackColor = Color.Gray; TL61 = 0.05; }
+            { c65.BackColor = Color.Gray; tolerance = 0.05; }
             else if (cmb65.SelectedIndex == 6)
-            { c65.BackColor = Color.Gold; TL61 = 5.0; }
+            { c65.BackColor = Color.Gold; tolerance = 5.0; }
             else if (cmb65.SelectedIndex == 7)
-            { c65.BackColor = Color.Silver; TL61 = 10.0; }
+            { c65.BackColor = Color.Silver; tolerance = 10.0; }
             else if (cmb65.SelectedIndex == 8)
-            { c65.BackColor = Color.LightGray; TL61 = 20.0; }
+            { c65.BackColor = Color.LightGray; tolerance = 20.0; }
             // The value and its bounds are computed only once the digit and multiplier boxes all
             // have a choice. While one is still empty (index -1) they stay as they were.
             if (cmb61.SelectedIndex >= 0 && cmb62.SelectedIndex >= 0 && cmb63.SelectedIndex >= 0 && cmb64.SelectedIndex >= 0)
             {
                 // Same digit rule as the five-band path: each combo index is the digit, so the first
                 // ten items of cmb61 to cmb63 must stay in the order black to white.
-                var b = 100 * cmb61.SelectedIndex + 10 * cmb62.SelectedIndex + cmb63.SelectedIndex;
-                double c;
+                var digits = 100 * cmb61.SelectedIndex + 10 * cmb62.SelectedIndex + cmb63.SelectedIndex;
+                double exponent;
                 // Indices 10 and 11 of cmb64 are gold and silver, giving exponents -1 and -2.
                 if (cmb64.SelectedIndex == 10)
                 {
-                    c = -1.0;
+                    exponent = -1.0;
                 }
                 else if (cmb64.SelectedIndex == 11)
                 {
-                    c = -2.0;
+                    exponent = -2.0;
                 }
                 else
                 {
-                    c = cmb64.SelectedIndex;
+                    exponent = cmb64.SelectedIndex;
                 }
-                var A = b * Math.Pow(10, c);
-                double t;
+                var ohms = digits * Math.Pow(10, exponent);
+                double scaled;
                 // Same boundary rule as the five-band path: exactly 1000 stays in ohms.
-                if (A >= 0 && A <= 1000)
+                if (ohms >= 0 && ohms <= 1000)
                 {
-                    t = A; ohm2_label.Text = "اهم";
+                    scaled = ohms; ohm2_label.Text = "اهم";
                     ohm2_label_min.Text = "اهم";
                     ohm2_label_max.Text = "اهم";
                 }
-                else if (A >= 1000 && A < 1000000)
+                else if (ohms >= 1000 && ohms < 1000000)
                 {
-                    t = A / 1000; ohm2_label.Text = "کیلواهم";
+                    scaled = ohms / 1000; ohm2_label.Text = "کیلواهم";
                     ohm2_label_min.Text = "کیلواهم";
                     ohm2_label_max.Text = "کیلواهم";
                 }
-                else if (A >= 1000000 && A < 1000000000)
+                else if (ohms >= 1000000 && ohms < 1000000000)
                 {
-                    t = A / 1000000; ohm2_label.Text = "مگااهم";
+                    scaled = ohms / 1000000; ohm2_label.Text = "مگااهم";
                     ohm2_label_min.Text = "مگااهم";
                     ohm2_label_max.Text = "مگااهم";
                 }
                 else
                 {
-                    t = A / 1000000000; ohm2_label.Text = "گیگااهم";
+                    scaled = ohms / 1000000000; ohm2_label.Text = "گیگااهم";
                     ohm2_label_min.Text = "گیگااهم";
                     ohm2_label_max.Text = "گیگااهم";
                 }
                 // Culture-dependent formatting applies here as in R5.
-                R6.Text = Convert.ToString(t);
-                R6_min.Text = Convert.ToString(t - t * TL61 / 100);
-                R6_max.Text = Convert.ToString(t + t * TL61 / 100);
+                R6.Text = Convert.ToString(scaled);
+                R6_min.Text = Convert.ToString(scaled - scaled * tolerance / 100);
+                R6_max.Text = Convert.ToString(scaled + scaled * tolerance / 100);
             }
-            TL6.Text = "±" + Convert.ToString(TL61);
+            TL6.Text = "±" + Convert.ToString(tolerance);
             // Indices 0, 1 and 2 give 100, 50 and 15. Any other index, including -1 when nothing
             // is chosen, falls through to 25. The c66 swatch takes the colour of the number shown.
             if (cmb66.SelectedIndex == 0) { c66.BackColor = Color.Brown; TC6.Text = Convert.ToString(100); } 

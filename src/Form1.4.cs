@@ -58,20 +58,20 @@ namespace RCCC
             if (cmb64.SelectedIndex == 10) { c64.BackColor = Color.Gold; }
             if (cmb64.SelectedIndex == 11) { c64.BackColor = Color.Silver; }
 
-            double tol; //tolerance
+            double tolerance;
 
-            // With no selection (index -1) the swatch keeps its colour and tol is 0, so min and
-            // max equal the value.
-            if (cmb65.SelectedIndex == 0) { c65.BackColor = Color.Brown; tol = 1; }
-            else if (cmb65.SelectedIndex == 1) { c65.BackColor = Color.Red; tol = 2; }
-            else if (cmb65.SelectedIndex == 2) { c65.BackColor = Color.Green; tol = 0.5; }
-            else if (cmb65.SelectedIndex == 3) { c65.BackColor = Color.Blue; tol = 0.25; }
-            else if (cmb65.SelectedIndex == 4) { c65.BackColor = Color.Violet; tol = 0.1; }
-            else if (cmb65.SelectedIndex == 5) { c65.BackColor = Color.Gray; tol = 0.05; }
-            else if (cmb65.SelectedIndex == 6) { c65.BackColor = Color.Gold; tol = 5; }
-            else if (cmb65.SelectedIndex == 7) { c65.BackColor = Color.Silver; tol = 10; }
-            else if (cmb65.SelectedIndex == 8) { c65.BackColor = Color.LightGray; tol = 20; }
-            else { tol = 0; }
+            // With no selection (index -1) the swatch keeps its colour and tolerance is 0, so min
+            // and max equal the value.
+            if (cmb65.SelectedIndex == 0) { c65.BackColor = Color.Brown; tolerance = 1; }
+            else if (cmb65.SelectedIndex == 1) { c65.BackColor = Color.Red; tolerance = 2; }
+            else if (cmb65.SelectedIndex == 2) { c65.BackColor = Color.Green; tolerance = 0.5; }
+            else if (cmb65.SelectedIndex == 3) { c65.BackColor = Color.Blue; tolerance = 0.25; }
+            else if (cmb65.SelectedIndex == 4) { c65.BackColor = Color.Violet; tolerance = 0.1; }
+            else if (cmb65.SelectedIndex == 5) { c65.BackColor = Color.Gray; tolerance = 0.05; }
+            else if (cmb65.SelectedIndex == 6) { c65.BackColor = Color.Gold; tolerance = 5; }
+            else if (cmb65.SelectedIndex == 7) { c65.BackColor = Color.Silver; tolerance = 10; }
+            else if (cmb65.SelectedIndex == 8) { c65.BackColor = Color.LightGray; tolerance = 20; }
+            else { tolerance = 0; }
 
 
             // The value and its bounds are computed only once the digit and multiplier boxes all
@@ -80,46 +80,46 @@ namespace RCCC
             {
                 // The combo indexes are used as digit values, so each digit list must stay in colour
                 // order from 0 to 9. For example, 4, 7, 0 gives 470.
-                int x = 100 * cmb61.SelectedIndex + 10 * cmb62.SelectedIndex + cmb63.SelectedIndex; //value1
+                int digits = 100 * cmb61.SelectedIndex + 10 * cmb62.SelectedIndex + cmb63.SelectedIndex;
 
-                double i; //coefficient
+                double exponent;
 
                 // Index 10 (gold) scales by 0.1 and index 11 (silver) by 0.01. Indexes 0 to 9 are
                 // powers of ten.
                 if (cmb64.SelectedIndex == 10)
                 {
-                    i = -1;
+                    exponent = -1;
                 }
                 else if (cmb64.SelectedIndex == 11)
                 {
-                    i = -2;
+                    exponent = -2;
                 }
-                else { i = cmb64.SelectedIndex; }
+                else { exponent = cmb64.SelectedIndex; }
 
                 // For example, 470 with index 3 gives 470000, which is then shown as 470 kilo.
-                double v = x * Math.Pow(10, i); //value2
+                double ohms = digits * Math.Pow(10, exponent);
 
-                double v2;
+                double scaled;
 
                 // A value of exactly 1000 matches this first branch, so it shows as 1000 in the ohm
                 // unit rather than 1 in kilo. The three unit captions are always set together so the
                 // value, min and max share one scale.
-                if (v >= 0 && v <= 1000)
-                { v2 = v; ohm2_label.Text = "اهم"; ohm2_label_min.Text = "اهم"; ohm2_label_max.Text = "اهم"; }
-                else if (v >= 1000 && v < 1000000.0)
-                { v2 = v / 1000; ohm2_label.Text = "کیلواهم"; ohm2_label_min.Text = "کیلواهم"; ohm2_label_max.Text = "کیلواهم"; }
-                else if (v >= 1000000.0 && v < 1000000000.0)
-                { v2 = v / 1000000; ohm2_label.Text = "مگااهم"; ohm2_label_min.Text = "مگااهم"; ohm2_label_max.Text = "مگااهم"; }
+                if (ohms >= 0 && ohms <= 1000)
+                { scaled = ohms; ohm2_label.Text = "اهم"; ohm2_label_min.Text = "اهم"; ohm2_label_max.Text = "اهم"; }
+                else if (ohms >= 1000 && ohms < 1000000.0)
+                { scaled = ohms / 1000; ohm2_label.Text = "کیلواهم"; ohm2_label_min.Text = "کیلواهم"; ohm2_label_max.Text = "کیلواهم"; }
+                else if (ohms >= 1000000.0 && ohms < 1000000000.0)
+                { scaled = ohms / 1000000; ohm2_label.Text = "مگااهم"; ohm2_label_min.Text = "مگااهم"; ohm2_label_max.Text = "مگااهم"; }
                 else
-                { v2 = v / 1000000000; ohm2_label.Text = "گیگااهم"; ohm2_label_min.Text = "گیگااهم"; ohm2_label_max.Text = "گیگااهم"; }
+                { scaled = ohms / 1000000000; ohm2_label.Text = "گیگااهم"; ohm2_label_min.Text = "گیگااهم"; ohm2_label_max.Text = "گیگااهم"; }
 
-                R6.Text = Convert.ToString(v2);
-                // The bounds use the already scaled v2, so they match the unit caption. For example,
+                R6.Text = Convert.ToString(scaled);
+                // The bounds use the already scaled value, so they match the unit caption. For example,
                 // 470 at 5% gives 446.5 and 493.5.
-                R6_min.Text = Convert.ToString((v2) - (v2 * tol / 100));
-                R6_max.Text = Convert.ToString((v2) + (v2 * tol / 100));
+                R6_min.Text = Convert.ToString((scaled) - (scaled * tolerance / 100));
+                R6_max.Text = Convert.ToString((scaled) + (scaled * tolerance / 100));
             }
-            TL6.Text = "±" + Convert.ToString(tol);
+            TL6.Text = "±" + Convert.ToString(tolerance);
 
             // Any index other than 0, 1 or 2, including no selection, shows 25. The c66 swatch
             // takes the colour of the number shown.

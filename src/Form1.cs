@@ -322,47 +322,47 @@ namespace RCCC
 
 			// A combo index equals its digit (0 to 9), so two digit bands form 0 to 99. Indices 5
 			// and 9 give 59.
-			int r = ((cmb31.SelectedIndex) * 10) + (cmb32.SelectedIndex);
-			double s;
+			int digits3 = ((cmb31.SelectedIndex) * 10) + (cmb32.SelectedIndex);
+			double exponent3;
 			// Multiplier indices 0 to 9 are used directly as the power of ten. Indices 10 and 11
 			// (gold and silver) stand for 10^-1 and 10^-2, so those two entries must stay last and
 			// in that order.
 			if (cmb33.SelectedIndex == 10)
 			{
-				s = -1;
+				exponent3 = -1;
 			}
 			else if (cmb33.SelectedIndex == 11)
 			{
-				s = -2;
+				exponent3 = -2;
 			}
 			else
 			{
-				s = cmb33.SelectedIndex;
+				exponent3 = cmb33.SelectedIndex;
 			}
-			double t = r * Math.Pow(10, s);
+			double ohms3 = digits3 * Math.Pow(10, exponent3);
 
-			double v;
+			double scaled3;
 			// This uses the same scaling as the four-band page. Values from 0 to 1000 inclusive
 			// stay in ohms, and each later branch divides by the next power of 1000. The range
 			// runs from 0.1 ohm (10 with silver) to 99 gigaohm.
-			if (t >= 0 && t <= 1000)
+			if (ohms3 >= 0 && ohms3 <= 1000)
 			{
-				v = t;
+				scaled3 = ohms3;
 				ohm3_label.Text="اهم";
 			}
-			else if (t >= 1000 && t < 1000000)
+			else if (ohms3 >= 1000 && ohms3 < 1000000)
 			{
-				v = t / 1000;
+				scaled3 = ohms3 / 1000;
 				ohm3_label.Text="کیلواهم";
 			}
-			else if (t >= 1000000 && t < 1000000000)
+			else if (ohms3 >= 1000000 && ohms3 < 1000000000)
 			{
-				v = t / 1000000;
+				scaled3 = ohms3 / 1000000;
 				ohm3_label.Text="مگااهم";
 			}
 			else
 			{
-				v = t / 1000000000;
+				scaled3 = ohms3 / 1000000000;
 				ohm3_label.Text="گیگااهم";
 			}
 
@@ -370,7 +370,7 @@ namespace RCCC
 			
 			// This layout has no tolerance band, so only the nominal value and its unit are filled
 			// in.
-			R33.Text = Convert.ToString(v);
+			R33.Text = Convert.ToString(scaled3);
 
 			/////////////////////44///////////
 			////R-4-1//
@@ -543,139 +543,138 @@ namespace RCCC
 			// Tolerance indices are not percents: 0→1, 1→2, 2→0.5, 3→0.25, 4→0.1, 5→0.05, 6→5,
 			// 7→10, 8→20. The order of the combo items must match this table, or every result
 			// shifts.
-			double TL44;
+			double tolerance4;
 			////////R-4-4//////////////
 			if (cmb44.SelectedIndex == 0)
 			{
 				//Brown = 1%
 				c44.BackColor = Color.Brown;
-				TL44 = 1;
+				tolerance4 = 1;
 			}
 			else if (cmb44.SelectedIndex == 1)
 			{
 				//Red = 2%
 				c44.BackColor = Color.Red;
-				TL44 = 2;
+				tolerance4 = 2;
 			}
 			else if (cmb44.SelectedIndex == 2)
 			{
 				//greenliv = 0.5%
 				c44.BackColor = Color.Green;
-				TL44 = 0.5;
+				tolerance4 = 0.5;
 			}
 			else if (cmb44.SelectedIndex == 3)
 			{
 				//Blue = 0.25%
 				c44.BackColor = Color.Blue;
-				TL44 = 0.25;
+				tolerance4 = 0.25;
 			}
 			else if (cmb44.SelectedIndex == 4)
 			{
 				//Violet = 0.1%
 				c44.BackColor = Color.Violet;
-				TL44 = 0.1;
+				tolerance4 = 0.1;
 			}
 			else if (cmb44.SelectedIndex == 5)
 			{
 				//Gray = 0.05%
 				c44.BackColor = Color.Gray;
-				TL44 = 0.05;
+				tolerance4 = 0.05;
 			}
 			else if (cmb44.SelectedIndex == 6)
 			{
 				//Gold = 5%
 				c44.BackColor = Color.Gold;
-				TL44 = 5;
+				tolerance4 = 5;
 			}
 			else if (cmb44.SelectedIndex == 7)
 			{
 				//Silver = 10%
 				c44.BackColor = Color.Silver;
-				TL44 = 10;
+				tolerance4 = 10;
 			}
 			else if (cmb44.SelectedIndex == 8)
 			{
 				//Yellow-Gold = 20%
 				c44.BackColor = Color.LightGray ;
-				TL44 = 20;
+				tolerance4 = 20;
 			}
 			else
 			{
 				// Any other index, including -1 when nothing is selected, gives zero tolerance. In
 				// that case min and max equal the nominal value, and the swatch keeps whatever
 				// colour it had.
-				TL44 = 0;
+				tolerance4 = 0;
 			}
 			
-			int o = ((cmb41.SelectedIndex) * 10) + (cmb42.SelectedIndex);
-			double p;
+			int digits4 = ((cmb41.SelectedIndex) * 10) + (cmb42.SelectedIndex);
+			double exponent4;
 			if (cmb43.SelectedIndex == 10)
 			{
-				p = -1;
+				exponent4 = -1;
 			}
 			else if (cmb43.SelectedIndex == 11)
 			{
-				p = -2;
+				exponent4 = -2;
 			}
 			else
 			{
-				p = cmb43.SelectedIndex;
+				exponent4 = cmb43.SelectedIndex;
 			}
 			// The exponent can be -1 or -2, so the value can be fractional. For example, 10 with
 			// silver gives 0.1 ohm, which stays in the ohm branch.
-			double q = o * Math.Pow(10, p);
+			double ohms4 = digits4 * Math.Pow(10, exponent4);
 
-			double i;
+			double scaled4;
 			// Exactly 1000 ohms passes the first test because it is inclusive. It is therefore
 			// shown as 1000 ohms, not 1 kilo-ohm, and the later >= 1000 test never sees it. Values
 			// from 1e9 upward land in the last branch; 99 with multiplier index 9 gives the
 			// largest, 99 gigaohm.
-			if(q>=0 && q<=1000)
+			if(ohms4>=0 && ohms4<=1000)
 			{
-				i=q;
+				scaled4=ohms4;
 				ohm_label.Text="اهم";
 				ohm_label_min.Text="اهم";
 				ohm_label_max.Text="اهم";
 			}
-			else if(q>=1000 && q<1000000)
+			else if(ohms4>=1000 && ohms4<1000000)
 			{
-				i=q/1000;
+				scaled4=ohms4/1000;
 				ohm_label.Text="کیلواهم";
 				ohm_label_min.Text="کیلواهم";
 				ohm_label_max.Text="کیلواهم";
 			}
-			else if(q>=1000000 && q<1000000000)
+			else if(ohms4>=1000000 && ohms4<1000000000)
 			{
-				i=q/1000000;
+				scaled4=ohms4/1000000;
 				ohm_label.Text="مگااهم";
 				ohm_label_min.Text="مگااهم";
 				ohm_label_max.Text="مگااهم";
 			}
 			else
 			{
-				i=q/1000000000;
+				scaled4=ohms4/1000000000;
 				ohm_label.Text="گیگااهم";
 				ohm_label_min.Text="گیگااهم";
 				ohm_label_max.Text="گیگااهم";
 			}
 
-			double j = TL44;
-			double k;
+			double min4;
 			// The bounds are computed from the value after it has been scaled, so they share the
 			// unit label chosen for the nominal value even when a bound passes 1000 in that unit.
 			// With the defaults, 5.9 kilo-ohm at 0.25%, min is 5.88525 and max is 5.91475.
-			k = i - ((i * j) / 100);
+			min4 = scaled4 - ((scaled4 * tolerance4) / 100);
 			
-			double l;
-			l = i + ((i * j) / 100);
+			double max4;
+			max4 = scaled4 + ((scaled4 * tolerance4) / 100);
 			
 			// Convert.ToString(double) formats with the current culture, so the decimal separator
 			// follows the user's regional settings.
-			R4.Text = Convert.ToString(i);
-			R_min4.Text = Convert.ToString(k);
-			R_max4.Text = Convert.ToString(l);
+			R4.Text = Convert.ToString(scaled4);
+			R_min4.Text = Convert.ToString(min4);
+			R_max4.Text = Convert.ToString(max4);
 			// Tolerance is shown as a bare percent number with a ± prefix, for example ±0.25.
-			TL4.Text = "±" + Convert.ToString(j);
+			TL4.Text = "±" + Convert.ToString(tolerance4);
 
 			///////////////////55////
 		//////R-5-1//
@@ -896,112 +895,112 @@ namespace RCCC
 				c54.BackColor = Color.Silver;
 			}
 
-	double TL555;
+	double tolerance5;
 			////////R-5-5//////////////
 			if (cmb55.SelectedIndex == 0)
 			{
 				//Brown = 1%
 				c55.BackColor = Color.Brown;
-				TL555 = 1;
+				tolerance5 = 1;
 			}
 			else if (cmb55.SelectedIndex == 1)
 			{
 				//Red = 2%
 				c55.BackColor = Color.Red;
-				TL555 = 2;
+				tolerance5 = 2;
 			}
 			else if (cmb55.SelectedIndex == 2)
 			{
 				//greenliv = 0.5%
 				c55.BackColor = Color.Green;
-				TL555 = 0.5;
+				tolerance5 = 0.5;
 			}
 			else if (cmb55.SelectedIndex == 3)
 			{
 				//Blue = 0.25%
 				c55.BackColor = Color.Blue;
-				TL555 = 0.25;
+				tolerance5 = 0.25;
 			}
 			else if (cmb55.SelectedIndex == 4)
 			{
 				//Violet = 0.1%
 				c55.BackColor = Color.Violet;
-				TL555 = 0.1;
+				tolerance5 = 0.1;
 			}
 			else if (cmb55.SelectedIndex == 5)
 			{
 				//Gray = 0.05%
 				c55.BackColor = Color.Gray;
-				TL555 = 0.05;
+				tolerance5 = 0.05;
 			}
 			else if (cmb55.SelectedIndex == 6)
 			{
 				//Gold = 5%
 				c55.BackColor = Color.Gold;
-				TL555 = 5;
+				tolerance5 = 5;
 			}
 			else if (cmb55.SelectedIndex == 7)
 			{
 				//Silver = 10%
 				c55.BackColor = Color.Silver;
-				TL555 = 10;
+				tolerance5 = 10;
 			}
 			else if (cmb55.SelectedIndex == 8)
 			{
 				//Yellow-Gold = 20%
 				c55.BackColor = Color.LightGray ;
-				TL555 = 20;
+				tolerance5 = 20;
 			}
 			else
 			{
-				TL555 = 0;
+				tolerance5 = 0;
 			}
 
 			// Three digit bands form 0 to 999, and the multiplier moves to the fourth band. This
 			// third digit combo has no gold or silver branch. The defaults 5, 9, 2 give 592.
-			int r5 = ((cmb51.SelectedIndex) * 100) + ((cmb52.SelectedIndex) * 10) + (cmb53.SelectedIndex);
-			double s5;
+			int digits5 = ((cmb51.SelectedIndex) * 100) + ((cmb52.SelectedIndex) * 10) + (cmb53.SelectedIndex);
+			double exponent5;
 			if (cmb54.SelectedIndex == 10)
 			{
-				s5 = -1;
+				exponent5 = -1;
 			}
 			else if (cmb54.SelectedIndex == 11)
 			{
-				s5 = -2;
+				exponent5 = -2;
 			}
 			else
 			{
-				s5 = cmb54.SelectedIndex;
+				exponent5 = cmb54.SelectedIndex;
 			}
 			// With the default multiplier index 6, 592 x 10^6 = 592000000 ohms, which scales to
 			// 592 megaohm. The largest value, 999 with index 9, gives 999 gigaohm.
-			double t5 = r5 * Math.Pow(10, s5);
+			double ohms5 = digits5 * Math.Pow(10, exponent5);
 
-			double v5;
-			if(t5>=0 && t5<=1000)
+			double scaled5;
+			if(ohms5>=0 && ohms5<=1000)
 			{
-				v5=t5;
+				scaled5=ohms5;
 				ohm1_label.Text="اهم";
 				ohm1_label_min.Text="اهم";
 				ohm1_label_max.Text="اهم";
 			}
-			else if(t5>=1000 && t5<1000000)
+			else if(ohms5>=1000 && ohms5<1000000)
 			{
-				v5=t5/1000;
+				scaled5=ohms5/1000;
 				ohm1_label.Text="کیلواهم";
 				ohm1_label_min.Text="کیلواهم";
 				ohm1_label_max.Text="کیلواهم";
 			}
-			else if(t5>=1000000 && t5<1000000000)
+			else if(ohms5>=1000000 && ohms5<1000000000)
 			{
-				v5=t5/1000000;
+				scaled5=ohms5/1000000;
 				ohm1_label.Text="مگااهم";
 				ohm1_label_min.Text="مگااهم";
 				ohm1_label_max.Text="مگااهم";
 			}
 			else
 			{
-				v5=t5/1000000000;
+				scaled5=ohms5/1000000000;
 				ohm1_label.Text="گیگااهم";
 				ohm1_label_min.Text="گیگااهم";
 				ohm1_label_max.Text="گیگااهم";
@@ -1009,17 +1008,16 @@ namespace RCCC
 
 			// The default gold band (5%) on 592 megaohm gives a min of 562.4 and a max of 621.6,
 			// both in megaohm.
-			double w5 = TL555;
-			double x5;
-			x5 = v5 - ((v5 * w5) / 100);
+			double min5;
+			min5 = scaled5 - ((scaled5 * tolerance5) / 100);
 			
-			double y5;
-			y5 = v5 + ((v5 * w5) / 100);
+			double max5;
+			max5 = scaled5 + ((scaled5 * tolerance5) / 100);
 			
-			R5.Text = Convert.ToString(v5);
-			R5_min.Text = Convert.ToString(x5);
-			R5_max.Text = Convert.ToString(y5);
-			TL5.Text = "±" + Convert.ToString(w5);
+			R5.Text = Convert.ToString(scaled5);
+			R5_min.Text = Convert.ToString(min5);
+			R5_max.Text = Convert.ToString(max5);
+			TL5.Text = "±" + Convert.ToString(tolerance5);
 			
 			
 			////////////////////66/////////////////
@@ -1242,128 +1240,127 @@ namespace RCCC
 				c64.BackColor = Color.Silver;
 			}
 	// This band uses the same index-to-percent table as the four- and five-band tolerance bands.
-	double TL666;
+	double tolerance6;
 			////////R-6-5//////////////
 			if (cmb65.SelectedIndex == 0)
 			{
 				//Brown = 1%
 				c65.BackColor = Color.Brown;
-				TL666 = 1;
+				tolerance6 = 1;
 			}
 			else if (cmb65.SelectedIndex == 1)
 			{
 				//Red = 2%
 				c65.BackColor = Color.Red;
-				TL666 = 2;
+				tolerance6 = 2;
 			}
 			else if (cmb65.SelectedIndex == 2)
 			{
 				//greenliv = 0.5%
 				c65.BackColor = Color.Green;
-				TL666 = 0.5;
+				tolerance6 = 0.5;
 			}
 			else if (cmb65.SelectedIndex == 3)
 			{
 				//Blue = 0.25%
 				c65.BackColor = Color.Blue;
-				TL666 = 0.25;
+				tolerance6 = 0.25;
 			}
 			else if (cmb65.SelectedIndex == 4)
 			{
 				//Violet = 0.1%
 				c65.BackColor = Color.Violet;
-				TL666 = 0.1;
+				tolerance6 = 0.1;
 			}
 			else if (cmb65.SelectedIndex == 5)
 			{
 				//Gray = 0.05%
 				c65.BackColor = Color.Gray;
-				TL666 = 0.05;
+				tolerance6 = 0.05;
 			}
 			else if (cmb65.SelectedIndex == 6)
 			{
 				//Gold = 5%
 				c65.BackColor = Color.Gold;
-				TL666 = 5;
+				tolerance6 = 5;
 			}
 			else if (cmb65.SelectedIndex == 7)
 			{
 				//Silver = 10%
 				c65.BackColor = Color.Silver;
-				TL666 = 10;
+				tolerance6 = 10;
 			}
 			else if (cmb65.SelectedIndex == 8)
 			{
 				//Yellow-Gold = 20%
 				c65.BackColor = Color.LightGray ;
-				TL666 = 20;
+				tolerance6 = 20;
 			}
 			else
 			{
-				TL666 = 0;
+				tolerance6 = 0;
 			}
 
 			// The digit and multiplier rules are the same as on the five-band page. Only the
 			// temperature-coefficient band below is extra.
-			int r6 = ((cmb61.SelectedIndex) * 100) + ((cmb62.SelectedIndex) * 10) + (cmb63.SelectedIndex);
-			double s6;
+			int digits6 = ((cmb61.SelectedIndex) * 100) + ((cmb62.SelectedIndex) * 10) + (cmb63.SelectedIndex);
+			double exponent6;
 			if (cmb64.SelectedIndex == 10)
 			{
-				s6 = -1;
+				exponent6 = -1;
 			}
 			else if (cmb64.SelectedIndex == 11)
 			{
-				s6 = -2;
+				exponent6 = -2;
 			}
 			else
 			{
-				s6 = cmb64.SelectedIndex;
+				exponent6 = cmb64.SelectedIndex;
 			}
-			double t6 = r6 * Math.Pow(10, s6);
+			double ohms6 = digits6 * Math.Pow(10, exponent6);
 
-			double v6;
+			double scaled6;
 			// The unit labels for value, min and max are set together in each branch, so the three
 			// always show the same unit.
-			if(t6>=0 && t6<=1000)
+			if(ohms6>=0 && ohms6<=1000)
 			{
-				v6=t6;
+				scaled6=ohms6;
 				ohm2_label.Text="اهم";
 				ohm2_label_min.Text="اهم";
 				ohm2_label_max.Text="اهم";
 			}
-			else if(t6>=1000 && t6<1000000)
+			else if(ohms6>=1000 && ohms6<1000000)
 			{
-				v6=t6/1000;
+				scaled6=ohms6/1000;
 				ohm2_label.Text="کیلواهم";
 				ohm2_label_min.Text="کیلواهم";
 				ohm2_label_max.Text="کیلواهم";
 			}
-			else if(t6>=1000000 && t6<1000000000)
+			else if(ohms6>=1000000 && ohms6<1000000000)
 			{
-				v6=t6/1000000;
+				scaled6=ohms6/1000000;
 				ohm2_label.Text="مگااهم";
 				ohm2_label_min.Text="مگااهم";
 				ohm2_label_max.Text="مگااهم";
 			}
 			else
 			{
-				v6=t6/1000000000;
+				scaled6=ohms6/1000000000;
 				ohm2_label.Text="گیگااهم";
 				ohm2_label_min.Text="گیگااهم";
 				ohm2_label_max.Text="گیگااهم";
 			}
 
-			double w6 = TL666;
-			double x6;
-			x6 = v6 - ((v6 * w6) / 100);
+			double min6;
+			min6 = scaled6 - ((scaled6 * tolerance6) / 100);
 			
-			double y6;
-			y6 = v6 + ((v6 * w6) / 100);
+			double max6;
+			max6 = scaled6 + ((scaled6 * tolerance6) / 100);
 			
-			R6.Text = Convert.ToString(v6);
-			R6_min.Text = Convert.ToString(x6);
-			R6_max.Text = Convert.ToString(y6);
-			TL6.Text = "±" + Convert.ToString(w6);
+			R6.Text = Convert.ToString(scaled6);
+			R6_min.Text = Convert.ToString(min6);
+			R6_max.Text = Convert.ToString(max6);
+			TL6.Text = "±" + Convert.ToString(tolerance6);
 
 			// Temperature coefficient by index: 0→100, 1→50, 2→15. Every other index, including
 			// -1, shows 25. The c66 swatch takes the colour of the number shown.
