@@ -114,8 +114,8 @@ namespace RCCC
                 { scaled = ohms / 1000000000; ohm2_label.Text = "گیگااهم"; ohm2_label_min.Text = "گیگااهم"; ohm2_label_max.Text = "گیگااهم"; }
 
                 R6.Text = Convert.ToString(scaled);
-                // The bounds use the already scaled value, so they match the unit caption. For example,
-                // 470 at 5% gives 446.5 and 493.5.
+                // The bounds use the already scaled value, so they match the unit caption. For
+                // example, 470 at 5% gives 446.5 and 493.5.
                 R6_min.Text = Convert.ToString((scaled) - (scaled * tolerance / 100));
                 R6_max.Text = Convert.ToString((scaled) + (scaled * tolerance / 100));
             }
